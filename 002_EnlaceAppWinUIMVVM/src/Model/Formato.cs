@@ -1,0 +1,20 @@
+using ApiClassLib.MVVM.Model.DB;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace EnlaceAppWinUI.MVVM.Model
+{
+    /// <summary>
+    /// Maps to the formatos table.
+    /// </summary>
+    [Table("formatos")]
+    [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged"), WinRT.WinRTExposedType(typeof(WinRT.EnlaceAppWinUIVtableClasses.EnlaceAppWinUI_MVVM_ViewModel_Traducciones_ShowViewModelWinRTTypeDetails))]
+    public class Formato : BaseModel
+    {
+
+        /// <summary>
+        /// Defaults to empty until a value is loaded.
+        /// </summary>
+        [Column("archivo_pdf")]
+        public string Archivo_pdf { get; set; } = string.Empty;
+    }
+}

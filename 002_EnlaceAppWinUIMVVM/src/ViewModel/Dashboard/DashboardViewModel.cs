@@ -1,0 +1,35 @@
+using ClassLib.Global;
+using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
+using EnlaceAppWinUI.Sync;
+
+namespace EnlaceAppWinUI.MVVM.ViewModel.Dashboard
+{
+    [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged"), WinRT.WinRTExposedType(typeof(WinRT.EnlaceAppWinUIVtableClasses.EnlaceAppWinUI_MVVM_ViewModel_Traducciones_ShowViewModelWinRTTypeDetails))]
+    internal partial class DashboardViewModel : ObservableObject
+    {
+        [RelayCommand]
+        private static void CloneDB()
+        {
+            // Runs on a pool thread so the UI stays responsive; with no SyncDB instance the
+            // null-forgiving await throws inside the task, and the discarded task hides the
+            // exception.
+            _ = Task.Run(async () => await SyncDB.Instance?.CloneDB(true)!);
+        }
+
+        [RelayCommand]
+        private static void Sync()
+        {
+            // Same pattern as CloneDB, passing false to SyncAsync.
+            _ = Task.Run(async () => await SyncDB.Instance?.SyncAsync(false)!);
+        }
+
+        [RelayCommand]
+        private async Task OpenLocalDir()
+        {
+            // No folder is opened while APP_DIR is null.
+            if (AppVariables.Instance.APP_DIR is not null)
+                await Windows.System.Launcher.LaunchFolderPathAsync(AppVariables.Instance.APP_DIR);
+        }
+    }
+}

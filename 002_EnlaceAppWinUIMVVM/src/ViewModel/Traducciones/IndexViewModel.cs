@@ -1,0 +1,71 @@
+using ApiClassLib.MVVM.Model.DB;
+using ApiClassLib.MVVM.View;
+using ClassLib.Global;
+using CommunityToolkit.Mvvm.ComponentModel;
+using CommunityToolkit.Mvvm.Input;
+using EnlaceAppWinUI.MVVM.Model;
+using System.Collections.ObjectModel;
+
+namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones
+{
+    public partial class IndexViewModel : ApiClassLib.MVVM.ViewModel.IndexBaseViewMode<Traduccion, Helpers.TraduccionIndexHelper>
+    {
+
+        private bool _activos = true;
+        public bool Activos
+        {
+            get => _activos;
+            set
+            {
+                // A change reloads contacts, stores the filter as the Activos SQL parameter, then
+                // refetches records in the background. SetContacts is not awaited, so records and
+                // contacts can arrive in either order.
+                if (SetProperty(ref _activos, value))
+                {
+                    SetContacts();
+                    Helper.SqlParameters["Activos"] = value;
+                    Task.Run(SetRecords);
+                }
+            }
+        }
+
+        [ObservableProperty]
+        private string? _cliente;
+
+        [ObservableProperty]
+        private string? _fecha;
+
+        [ObservableProperty]
+        private string? _fecha_Entregada;
+
+        public ObservableCollection<SelectionModel> Clients { get; } = new ObservableCollection<SelectionModel>();
+        public PaginationView Pagination { get; }
+
+        public IndexViewModel()
+        {
+            // Pagination shares the helper, so paging keeps the same SQL parameters, including the
+            // active-only filter.
+            Pagination = new PaginationView(Helper);
+        }
+
+        [RelayCommand]
+        private async Task SetContacts()
+        {
+            List<SelectionModel> contacts = await Helpers.ContactoIndexHelper.GetContactSelectionModels();
+            // Collection changes are marshalled to the UI thread; a null result leaves the list
+            // empty.
+            AppDispatcher.TryEnqueue(() =>
+            {
+                if (Clients.Count > 0)
+                    Clients.Clear();
+                if (contacts != null)
+                {
+                    foreach (var client in contacts)
+                    {
+                        Clients.Add(client);
+                    }
+                }
+            });
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using ApiClassLib.MVVM.Model.DB;
+using ApiClassLib.MVVM.Model.FilesExplorer;
+using ApiClassLib.MVVM.Services.FilesExplorer;
+using ClassLib.Classes.Observable;
+
+namespace EnlaceAppWinUI.MVVM.ViewModel.Tramites.Edit {
+    /// <summary>
+    /// Observable placeholder for the client edit page.
+    /// </summary>
+    internal class Cliente : ObservableObject {
+
+    }
+}
