@@ -80,7 +80,7 @@ namespace ApiClassLib.DBHelper
 			// Set here rather than in Init, so Init can run again until a sync has begun.
 			Initialized = true;
 			string json;
-			SyncModelBase? currentDataSet = null;
+			TSyncModel? currentDataSet = null;
 			// With no saved sync data, asks for everything changed in the last ten years.
 			DateTime time = DateTime.Now.AddYears(-10);
 			string? jstonData = await SettingsSaver.LoadJsonFromFile("SyncData.json");
@@ -89,7 +89,7 @@ namespace ApiClassLib.DBHelper
 				json = jstonData;
 				try
 				{
-					currentDataSet = JsonConvert.DeserializeObject<SyncModelBase>(json);
+					currentDataSet = JsonConvert.DeserializeObject<TSyncModel>(json);
 				}
 				catch (Exception ex)
 				{

@@ -45,7 +45,7 @@ namespace ApiClassLib.Helpers
         /// Fills the shared fields of a model that the caller may have prefilled with SQL or
         /// request details, then sends it on a background task.
         /// </summary>
-        private static void InsertException(Exception ex, ExceptionModel excption, Dictionary<string, object> param = null)
+        private static Task InsertException(Exception ex, ExceptionModel excption, Dictionary<string, object> param = null)
         {
             if (param == null) param = [];
             // Exception entries are added after the caller's own values. Because they use TryAdd,
@@ -67,7 +67,7 @@ namespace ApiClassLib.Helpers
 
             // The caller returns before the store call finishes, and nothing thrown inside the
             // task reaches the caller.
-            _ = Task.Run(async () =>
+            return Task.Run(async () =>
             {
                 if (LastErrorLogged != ex.Message)
                 {
@@ -76,7 +76,7 @@ namespace ApiClassLib.Helpers
                 }
             });
         }
-        public static void LogExceptionMessageSql(Exception ex, string sql, object parameters)
+        public static Task LogExceptionMessageSql(Exception ex, string sql, object parameters = null)
         {
             Dictionary<string, object> values = [];
 
@@ -85,10 +85,10 @@ namespace ApiClassLib.Helpers
             // Parameters are stored as their own JSON in the model, not in Error_Data.
             ExceptionModel exp = new() { Sql_Text = sql, Sqlite = true, Parameters = str };
 
-            InsertException(ex, exp, values);
+            return InsertException(ex, exp, values);
         }
 
-        public static void LogExceptionMessage(HttpResponseMessage responseMessage, string responseBody, Exception ex, string url, object parameters)
+        public static void LogExceptionMessage(HttpResponseMessage responseMessage, string responseBody, Exception ex, string url, object parameters = null)
         {
             Dictionary<string, object> values = [];
 

@@ -6,7 +6,7 @@ namespace ApiClassLib.Helpers
     /// <summary>
     /// Maps record objects to and from dictionaries keyed by column name.
     /// </summary>
-    public class ModelHelper
+    public static class ModelHelper
     {
         public static string GetTableName<T>(T obj)
         {
@@ -33,7 +33,7 @@ namespace ApiClassLib.Helpers
         /// <typeparam name="T"></typeparam>
         /// <param name="obj"></param>
         /// <returns></returns>
-        public static Dictionary<string, object> GetDictionary<T>(T obj)
+        public static Dictionary<string, object> GetDictionary<T>(this T obj)
         {
             try
             {

@@ -1,0 +1,2 @@
+CREATE TABLE IF NOT EXISTS sync_tables ("table_name" TEXT UNIQUE NOT NULL, "last_sync" TEXT);
+CREATE TABLE IF NOT EXISTS cs_exceptions ("message" TEXT, "timestamp" TEXT, "user" TEXT, "equipo" TEXT, "app_key" TEXT, "file_name" TEXT, "method_name" TEXT, "error_data" TEXT, "sql_text" TEXT, "sqlite" INTEGER, "parameters" TEXT, "id" INTEGER UNIQUE, "syncd" INTEGER, "created_at" TEXT, PRIMARY KEY("id" AUTOINCREMENT));

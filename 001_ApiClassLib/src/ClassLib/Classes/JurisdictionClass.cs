@@ -1,0 +1,8 @@
+namespace ClassLib.Classes;
+
+/// <summary>
+/// Entry of AppVariables.Jurisdictions.
+/// </summary>
+public class JurisdictionClass
+{
+}
