@@ -25,8 +25,10 @@ public class DataLayerTests
         Assert.Equal(10000, first.Id);
         Assert.Equal(10050, second.Id);
 
+        var paged = new TaskCompletionSource();
+        controller.OnPagesChagedEvent += () => paged.TrySetResult();
         controller.Limit = 1;
-        await controller.SetRecords();
+        await paged.Task.WaitAsync(TimeSpan.FromSeconds(5));
         Assert.Single(controller.Items);
         Assert.Equal("1 - 1 de 2 registros", controller.Status);
         Assert.Equal([1, 2], controller.Paginas);

@@ -7,7 +7,6 @@ namespace EnlaceAppWinUI.MVVM.Model
     /// Maps to the contactos table; each property below names its column explicitly.
     /// </summary>
     [Table("contactos")]
-    [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged"), WinRT.WinRTExposedType(typeof(WinRT.EnlaceAppWinUIVtableClasses.EnlaceAppWinUI_MVVM_ViewModel_Traducciones_ShowViewModelWinRTTypeDetails))]
     public class Contacto : BaseModel
     {
         [Column("nombre")]

@@ -7,7 +7,6 @@ namespace EnlaceAppWinUI.MVVM.Model
     /// Maps to the cotizacions table, spelled as the table is named.
     /// </summary>
     [Table("cotizacions")]
-    [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged"), WinRT.WinRTExposedType(typeof(WinRT.EnlaceAppWinUIVtableClasses.EnlaceAppWinUI_MVVM_ViewModel_Traducciones_ShowViewModelWinRTTypeDetails))]
     public class Cotizacion : BaseModel
     {
         /// <summary>

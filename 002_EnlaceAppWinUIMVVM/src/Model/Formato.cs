@@ -7,7 +7,6 @@ namespace EnlaceAppWinUI.MVVM.Model
     /// Maps to the formatos table.
     /// </summary>
     [Table("formatos")]
-    [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged"), WinRT.WinRTExposedType(typeof(WinRT.EnlaceAppWinUIVtableClasses.EnlaceAppWinUI_MVVM_ViewModel_Traducciones_ShowViewModelWinRTTypeDetails))]
     public class Formato : BaseModel
     {
 

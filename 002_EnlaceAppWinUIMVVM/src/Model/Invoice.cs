@@ -7,7 +7,6 @@ namespace EnlaceAppWinUI.MVVM.Model
     /// Maps to the invoices table.
     /// </summary>
     [Table("invoices")]
-    [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged"), WinRT.WinRTExposedType(typeof(WinRT.EnlaceAppWinUIVtableClasses.EnlaceAppWinUI_MVVM_ViewModel_Traducciones_ShowViewModelWinRTTypeDetails))]
     public class Invoice : BaseModel
     {
 

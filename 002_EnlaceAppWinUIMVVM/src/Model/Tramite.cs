@@ -18,7 +18,7 @@ namespace EnlaceAppWinUI.MVVM.Model
         [Column("contacto_id")] public int Contacto_id { get; set; }
         [Column("descripcion")] public string Descripcion { get; set; } = string.Empty;
         [Column("estado_actual")] public string Estado_actual { get; set; } = string.Empty;
-        [Column("activo")] public string Activo { get; set; } = string.Empty;
+        [Column("activo")] public bool Activo { get; set; }
         [Column("contacto")] public string Contacto { get; set; } = string.Empty;
         public override string ToString()
         {

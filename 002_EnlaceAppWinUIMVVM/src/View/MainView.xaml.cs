@@ -1,6 +1,4 @@
 using ClassLib.Classes;
-using ClassLib.ObjectClasses;
-using ClassLib.PassingDataClasses;
 using EnlaceAppWinUI.MVVM.View.Dashboard;
 using EnlaceAppWinUI.MVVM.View.Traducciones;
 using EnlaceAppWinUI.MVVM.View.Tramites;
@@ -11,7 +9,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Navigation;
 using System;
 using Windows.System;
-using static ClassLib.Classes.GeneralEnum;
 using static System.Runtime.InteropServices.JavaScript.JSType;
 
 namespace EnlaceAppWinUI.MVVM.View
@@ -45,6 +42,9 @@ namespace EnlaceAppWinUI.MVVM.View
             // Subscribed on Loaded, so a page that loads more than once adds the handler again and
             // runs it once per subscription.
             MainNav.BackRequested += MainNav_BackRequested;
+
+            // A new window opens on the Dashboard.
+            MainNav.SelectedItem ??= MainNav.MenuItems[0];
         }
 
 

@@ -35,7 +35,7 @@ namespace FilesExplorerLib.ViewModel
         {
             try
             {
-                var filething = await Item.File.GetThumbnailAsync(ThumbnailMode.SingleItem, 256, ThumbnailOptions.UseCurrentScale);
+                var filething = await Item.StorageFile.GetThumbnailAsync(ThumbnailMode.SingleItem, 256, ThumbnailOptions.UseCurrentScale);
                 ImageSource.SetSource(filething);
             }
             catch (Exception e)
@@ -49,7 +49,7 @@ namespace FilesExplorerLib.ViewModel
         async Task OpenClick()
         {
             var path = Item.GetPath();
-            // Resolved again from the path rather than reusing Item.File.
+            // Resolved again from the path rather than reusing Item.StorageFile.
             var file = await StorageFile.GetFileFromPathAsync(path);
             await Windows.System.Launcher.LaunchFileAsync(file);
         }

@@ -612,7 +612,7 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
         {
             using (var con = DBConnection.GetConnection())
             {
-                int dbNo = await con.QueryFirstAsync<int>(maxRecordIdSql);
+                int dbNo = await con.QueryFirstAsync<int?>(maxRecordIdSql) ?? 0;
                 if (dbNo > 0)
                 {
                     no = dbNo + 50;

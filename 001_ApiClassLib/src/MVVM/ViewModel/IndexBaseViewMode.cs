@@ -30,6 +30,9 @@ public partial class IndexBaseViewMode<TModel, THelper> : ObservableObject where
 
     [RelayCommand]
     private static void Sync() => SyncVariables.InvokeDBSyncRequest();
+
+    [RelayCommand]
+    public Task SetRecords() => Helper.SetRecords();
     public virtual void LoadDG(DataGrid dg)
     {
         DG = dg;

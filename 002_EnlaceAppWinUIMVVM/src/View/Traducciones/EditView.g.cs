@@ -5,7 +5,7 @@ using Microsoft.UI.Xaml.Controls;
 namespace EnlaceAppWinUI.MVVM.View.Traducciones {
     public sealed partial class EditView : global::Microsoft.UI.Xaml.Controls.Page, global::ApiClassLib.MVVM.Interface.ISelectedItem
     {
-        internal global::EnlaceAppWinUI.MVVM.ViewModel.Traducciones.EditViewModel VM { get; } = new global::EnlaceAppWinUI.MVVM.ViewModel.Traducciones.EditViewModel();
+        internal global::EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit.EditViewModel VM { get; } = new global::EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit.EditViewModel();
 
         public EditView()
         {

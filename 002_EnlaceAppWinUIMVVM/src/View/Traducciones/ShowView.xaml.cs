@@ -5,7 +5,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using EnlaceAppWinUI.MVVM.ViewModel.Traducciones;
 using System;
 using ApiClassLib.MVVM.Interface;
-using ClassLib.MVVM.ViewModels;
 using EnlaceAppWinUI.MVVM.Model;
 using ApiClassLib.MVVM.Model.DB;
 

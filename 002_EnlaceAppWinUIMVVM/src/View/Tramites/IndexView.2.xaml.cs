@@ -1,9 +1,4 @@
 using ClassLib.Classes;
-using ClassLib.Attributes;
-using ClassLib.DB.Repository;
-using ClassLib.Endpoints;
-using ClassLib.Extensions;
-using ClassLib.Interfaces;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
@@ -12,8 +7,6 @@ using EnlaceAppWinUI.MVVM.Model;
 using EnlaceAppWinUI.MVVM.ViewModel.Tramites;
 using CommunityToolkit.WinUI.UI.Controls;
 using CommunityToolkit.WinUI.UI;
-using ClassLib.DB.Models;
-using ClassLib.MVVM.ViewModel;
 using ClassLib.DB.DBHelper;
 using ClassLib.Helpers;
 using Microsoft.UI.Xaml.Media;

@@ -5,7 +5,6 @@ using EnlaceAppWinUI.Sync;
 
 namespace EnlaceAppWinUI.MVVM.ViewModel.Dashboard
 {
-    [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged"), WinRT.WinRTExposedType(typeof(WinRT.EnlaceAppWinUIVtableClasses.EnlaceAppWinUI_MVVM_ViewModel_Traducciones_ShowViewModelWinRTTypeDetails))]
     internal partial class DashboardViewModel : ObservableObject
     {
         [RelayCommand]

@@ -5,7 +5,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using EnlaceAppWinUI.MVVM.Model;
 using EnlaceAppWinUI.MVVM.View.Tramites.Edit;
-using ApiClassLib.Extensions;
 using EnlaceAppWinUI.MVVM.Helpers;
 
 namespace EnlaceAppWinUI.MVVM.ViewModel.Tramites {

@@ -135,7 +135,7 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit
         {
             if ( _selectedItem == null ) return;
             // After cancelling, SelectedItem is raised again so bindings reread the item's values.
-            _ = await ApiCrudOperations.Cancel(modelObject: _selectedItem, id: _selectedItem.Id, displayProperty: "id");
+            await ApiCrudOperations.Cancel(_selectedItem, _selectedItem.Id, "id");
             OnPropertyChanged(nameof(SelectedItem));
         }
 
@@ -218,7 +218,6 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit
         }
     }
 
-    [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged"), WinRT.WinRTExposedType(typeof(WinRT.EnlaceAppWinUIVtableClasses.EnlaceAppWinUI_MVVM_ViewModel_Traducciones_ShowViewModelWinRTTypeDetails))]
     internal class Millas : ObservableObject
     {
         public Millas()
@@ -226,7 +225,6 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit
 
         }
     }
-    [WinRT.WinRTRuntimeClassName("Microsoft.UI.Xaml.Data.INotifyPropertyChanged"), WinRT.WinRTExposedType(typeof(WinRT.EnlaceAppWinUIVtableClasses.EnlaceAppWinUI_MVVM_ViewModel_Traducciones_ShowViewModelWinRTTypeDetails))]
     internal class Pago : ObservableObject
     {
         public Pago()

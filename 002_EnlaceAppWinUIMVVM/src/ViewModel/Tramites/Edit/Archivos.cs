@@ -1,5 +1,3 @@
-using ApiClassLib.MVVM.Model.FilesExplorer;
-using ApiClassLib.MVVM.Services.FilesExplorer;
 using ClassLib.Classes.Observable;
 using CommunityToolkit.Mvvm.Input;
 using EnlaceAppWinUI.MVVM.Helpers;

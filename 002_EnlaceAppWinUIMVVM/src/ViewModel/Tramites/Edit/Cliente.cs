@@ -1,6 +1,4 @@
 using ApiClassLib.MVVM.Model.DB;
-using ApiClassLib.MVVM.Model.FilesExplorer;
-using ApiClassLib.MVVM.Services.FilesExplorer;
 using ClassLib.Classes.Observable;
 
 namespace EnlaceAppWinUI.MVVM.ViewModel.Tramites.Edit {
