@@ -91,6 +91,7 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
 
         // The reload runs on the thread pool, so item events from it are raised off the UI thread.
         SearchTimer.Elapsed += (s, e) => Task.Run(SetRecords);
+        SyncDBBase<SyncModel>.DBUpdatedEvent += SyncDBBase_DBUpdatedEvent;
     }
 
     private void SyncDBBase_DBUpdatedEvent(List<string> listItems)
@@ -451,7 +452,7 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
             HttpRequestMessage request = new()
             {
                 Method = HttpMethod.Post,
-                RequestUri = new Uri(url),
+                RequestUri = new Uri(url, UriKind.Relative),
                 Content = content
             };
 

@@ -1,0 +1,149 @@
+using System.Runtime.CompilerServices;
+using ApiClassLib.Controllers;
+using ApiClassLib.DB.DBHelper;
+using ApiClassLib.DBHelper;
+using ApiClassLib.Global;
+using ApiClassLib.MVVM.Model.DB;
+using ClassLib.DB;
+using ClassLib.Global;
+using Dapper;
+using EnlaceAppWinUI.MVVM.Helpers;
+using EnlaceAppWinUI.Sync;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Tests;
+
+[Collection("server")]
+public class SyncTests
+{
+    private readonly ServerFixture server;
+
+    /// <summary>
+    /// The program's sync without its constructor, which starts the timer and a first sync that
+    /// needs the package's settings (Windows only).
+    /// </summary>
+    private readonly SyncDB sync = (SyncDB)RuntimeHelpers.GetUninitializedObject(typeof(SyncDB));
+
+    private static readonly string[] Tables = ["traducciones", "tramites", "contactos", "despachos", "invoices", "cotizacions", "formatos", "pagos", "traduccion_archivos"];
+
+    public SyncTests(ServerFixture server)
+    {
+        this.server = server;
+        TestDb.Reset();
+    }
+
+    private static async Task<string> Answer(string url, HttpMethod method, object? content = null)
+    {
+        var response = await ApiVariables.Instance.MakeHttpRequest(url, method, content);
+        return await response!.Content.ReadAsStringAsync();
+    }
+
+    private static Task<string> SyncAfter(string time) => Answer(ApiVariables.Instance.APP_URL_SYNC, HttpMethod.Post, new { value = time });
+
+    private static Task<T> Raised<T>(Action<Action> subscribe, Func<T> result)
+    {
+        var done = new TaskCompletionSource<T>();
+        subscribe(() => done.TrySetResult(result()));
+        return done.Task.WaitAsync(TimeSpan.FromSeconds(5));
+    }
+
+    [Fact]
+    public async Task Sync_writes_every_table_marks_sync_tables_and_reloads_a_synced_list()
+    {
+        await server.SignIn();
+        var helper = new TramiteIndexHelper();
+        var reloaded = Raised(a => helper.ItemsChangedEvent += () => a(), () => helper.TotalRecords);
+
+        await sync.FinalizeSync(true, await SyncAfter("2000-01-01 00:00:00"));
+        SyncVariables.InvokeDBSyncCompleted();
+
+        Assert.True(await reloaded > 0);
+        var synced = TestDb.Rows<string>("SELECT table_name FROM sync_tables");
+        foreach (var table in Tables)
+        {
+            Assert.NotEmpty(TestDb.Rows<int>($"SELECT id FROM {table}"));
+            Assert.Contains(table, synced);
+        }
+    }
+
+    [Fact]
+    public async Task Clone_full_rebuilds_a_table_whose_columns_differ()
+    {
+        await server.SignIn();
+        using (var con = DBConnection.GetConnection())
+            con.Execute("CREATE TABLE traducciones (id INTEGER, titular TEXT, viejo TEXT); INSERT INTO traducciones VALUES (99, 'local', 'x')");
+
+        await sync.FinalizeSync(true, await Answer(ApiVariables.Instance.APP_URL_CLONE_DB_FULL, HttpMethod.Get));
+
+        Assert.DoesNotContain("viejo", TestDb.Rows<string>("SELECT name FROM pragma_table_info('traducciones')"));
+        var ids = TestDb.Rows<int>("SELECT id FROM traducciones");
+        Assert.Contains(1, ids);
+        Assert.DoesNotContain(99, ids);
+    }
+
+    [Fact]
+    public async Task ExceptionsController_clone_posts_its_table_and_applies_the_reply()
+    {
+        await server.SignIn();
+
+        await new ExceptionsController().Clone();
+
+        Assert.Equal("Sin registros para sincronizar", AppStatus.Notification.Message);
+        Assert.False(DBConnection.IsBusy);
+    }
+
+    [Fact]
+    public async Task A_controller_reloads_its_page_when_its_table_is_cloned()
+    {
+        await DBConnection.InsertRecords([new ExceptionModel { Id = 5, Message = "clonado" }], false, DateTime.Now);
+        var controller = new ExceptionsController();
+        var reloaded = Raised(a => controller.ItemsChangedEvent += () => a(), () => controller.Items.Count);
+
+        SyncDBBase<SyncModel>.InvokeDBSync(["cs_exceptions"]);
+
+        Assert.Equal(1, await reloaded);
+    }
+
+    [Fact]
+    public async Task A_row_changed_on_the_server_comes_back_in_the_next_sync_after_the_saved_time_only()
+    {
+        await server.SignIn();
+        var saved = JsonConvert.DeserializeObject<SyncDataModel>(await SyncAfter("2000-01-01 00:00:00"))!.SyncTime.ToString("yyyy-MM-dd HH:mm:ss");
+        int[] Despachos(string body) => JObject.Parse(body)["despachos"]!.Select(r => (int)r["id"]!).ToArray();
+
+        Assert.DoesNotContain(2, Despachos(await SyncAfter(saved)));
+        await Answer("despachos/2", HttpMethod.Patch, new { nombre = "Monterrey Centro" });
+
+        Assert.Contains(2, Despachos(await SyncAfter(saved)));
+    }
+
+    [Fact]
+    public async Task A_reply_that_is_not_json_writes_nothing()
+    {
+        await server.SignIn();
+        ApiVariables.Instance.APP_URL_CLONE_DB_FULL = "check-online";
+
+        await sync.CloneDB(true);
+
+        Assert.Empty(TestDb.Rows<string>("SELECT table_name FROM sync_tables"));
+        Assert.Empty(TestDb.Rows<string>("SELECT name FROM sqlite_master WHERE name = 'traducciones'"));
+        Assert.False(DBConnection.IsBusy);
+    }
+
+    [Fact]
+    public async Task Page_loads_wait_while_the_database_is_busy()
+    {
+        await DBConnection.InsertRecords([new ExceptionModel { Id = 5, Message = "ocupado" }], false, DateTime.Now);
+        var helper = new ApiClassLib.Helpers.ModelDBHelper.IndexHelper<ExceptionModel>();
+
+        DBConnection.IsBusy = true;
+        await helper.SetRecords();
+        Assert.Empty(helper.Items);
+
+        DBConnection.IsBusy = false;
+        await helper.SetRecords();
+        Assert.Single(helper.Items);
+    }
+}
