@@ -40,8 +40,7 @@ public class DataLayerTests
         await DBConnection.InsertRecords([Error(1, "disco lleno"), Error(2, "red caida"), Error(3, "disco roto"), Error(4, "disco")], false, DateTime.Now);
         var helper = new IndexHelper<ExceptionModel> { SearchSql = SQLHelper.SetSearchSQL(["message"]), DefaultSort = "ORDER BY id" };
 
-        helper.Search = "disco";
-        await helper.SetRecords();
+        await TestDb.Reload(helper, () => helper.Search = "disco");
         Assert.Equal([1, 3, 4], helper.Items.Select(i => i.Id));
 
         helper.WhereStatements["largo"] = "length(message) > @min";

@@ -1,4 +1,7 @@
 using ApiClassLib.DB.DBHelper;
+using ApiClassLib.Helpers.ModelDBHelper;
+using ApiClassLib.MVVM.Model.DB;
+using ClassLib.Classes;
 using Dapper;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -22,5 +25,18 @@ public static class TestDb
     {
         using var con = DBConnection.GetConnection();
         return con.Query<T>(sql, parameters).ToList();
+    }
+
+    /// <summary>
+    /// Makes a change that reloads the list in the background, and waits for the reload.
+    /// </summary>
+    public static async Task Reload<T>(IndexHelper<T> helper, Action change) where T : BaseModel, new()
+    {
+        var done = new TaskCompletionSource();
+        SimpleHandler handler = () => done.TrySetResult();
+        helper.ItemsChangedEvent += handler;
+        change();
+        await done.Task.WaitAsync(TimeSpan.FromSeconds(5));
+        helper.ItemsChangedEvent -= handler;
     }
 }

@@ -18,6 +18,10 @@ namespace EnlaceAppWinUI.MVVM.Helpers
         public TraduccionIndexHelper() : base()
         {
             DefaultSort = "ORDER BY id DESC";
+            // "Activos" (the list's toggle, on at first) shows only the translations not yet
+            // delivered.
+            WhereStatements["Activos"] = "(@Activos = 0 OR delivered = 0)";
+            SqlParameters["Activos"] = true;
         }
     }
     public partial class TraduccionArchivoIndexHelper : IndexHelper<Model.TraduccionArchivo> { public TraduccionArchivoIndexHelper() : base() { } }

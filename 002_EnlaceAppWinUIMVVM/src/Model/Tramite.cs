@@ -64,6 +64,9 @@ namespace EnlaceAppWinUI.MVVM.Helpers
             /// </summary>
             public TramiteIndexHelper() : base() {
             DefaultSort = "ORDER BY id DESC";
+            // "Activos" (the list's toggle, on at first) shows only the active procedures.
+            WhereStatements["Activos"] = "(@Activos = 0 OR activo = 1)";
+            SqlParameters["Activos"] = true;
             }
         }
 }

@@ -41,6 +41,8 @@ public partial class IndexBaseViewMode<TModel, THelper> : ObservableObject where
         initialCount = dg.Columns.Count;
         Helper.Loaded = true;
         DG.ItemsSource = Helper.Items;
+        // The first page loads once, when the list's view loads its grid.
+        Task.Run(Helper.SetRecords);
     }
     public void Schema(DataGridBoundColumn[] columns)
     {

@@ -1,8 +1,10 @@
+using ApiClassLib.DataGridHelper;
 using ApiClassLib.MVVM.Model.DB;
 using ApiClassLib.MVVM.View;
 using ClassLib.Global;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using CommunityToolkit.WinUI.UI.Controls;
 using EnlaceAppWinUI.MVVM.Model;
 using System.Collections.ObjectModel;
 
@@ -46,6 +48,27 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones
             // Pagination shares the helper, so paging keeps the same SQL parameters, including the
             // active-only filter.
             Pagination = new PaginationView(Helper);
+        }
+
+        /// <summary>
+        /// The translation columns go ahead of the grid's button column.
+        /// </summary>
+        public override void LoadDG(DataGrid dg)
+        {
+            base.LoadDG(dg);
+            Schema([
+                new TextColumn("Id"),
+                new TextColumn("Titular") { Searchable = true },
+                new TextColumn("Tipo") { Searchable = true },
+                new TextColumn("Estado") { Searchable = true },
+                new TextColumn("Pais") { Title = "País", Searchable = true },
+                new TextColumn("Fecha"),
+                new TextColumn("Contacto") { Searchable = true },
+                new TextColumn("Folio") { Searchable = true, Collapsed = true },
+                new TextColumn("Idioma_origen") { Title = "Idioma", Collapsed = true },
+                new TextColumn("Fecha_contratada") { Title = "Fecha contratada", Collapsed = true },
+                new TextColumn("Notas") { Collapsed = true },
+            ]);
         }
 
         [RelayCommand]

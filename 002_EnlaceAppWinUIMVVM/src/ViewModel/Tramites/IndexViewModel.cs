@@ -1,3 +1,4 @@
+using ApiClassLib.DataGridHelper;
 using ApiClassLib.MVVM.Model.DB;
 using ApiClassLib.MVVM.ViewModel;
 using Microsoft.UI.Dispatching;
@@ -5,6 +6,7 @@ using EnlaceAppWinUI.MVVM.Helpers;
 using ClassLib.Classes.Observable;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using CommunityToolkit.WinUI.UI.Controls;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using ClassLib.Global;
@@ -35,6 +37,21 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Tramites {
         public IndexViewModel() {
             // Pagination shares the same helper, so its paging follows the active filter.
             Pagination = new(Helper);
+        }
+
+        /// <summary>
+        /// The procedure columns go ahead of the grid's button column.
+        /// </summary>
+        public override void LoadDG(DataGrid dg) {
+            base.LoadDG(dg);
+            Schema([
+                new TextColumn("Id"),
+                new TextColumn("Descripcion") { Title = "Descripción", Searchable = true },
+                new TextColumn("Contacto") { Searchable = true },
+                new TextColumn("Estado_actual") { Title = "Estado actual", Searchable = true },
+                new TextColumn("Activo"),
+                new TextColumn("Created_At") { Title = "Creado", Collapsed = true },
+            ]);
         }
 
         [RelayCommand]
