@@ -1,8 +1,10 @@
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using ApiClassLib.Auth;
 using ApiClassLib.Global;
+using EnlaceAppWinUI.Sync;
 using Xunit;
 
 namespace Tests;
@@ -52,6 +54,32 @@ public sealed class ServerFixture : IDisposable
         AuthUser.Instance.Username = username;
         AuthUser.Instance.Password = password;
         return await TokenRequest.GetToken();
+    }
+
+    /// <summary>
+    /// The program's sync without its constructor, which starts the timer and a first sync that
+    /// needs the package's settings (Windows only).
+    /// </summary>
+    public SyncDB Sync { get; } = (SyncDB)RuntimeHelpers.GetUninitializedObject(typeof(SyncDB));
+
+    /// <summary>
+    /// The body of the server's answer through the program's client.
+    /// </summary>
+    public static async Task<string> Answer(string url, HttpMethod method, object? content = null)
+    {
+        var response = await ApiVariables.Instance.MakeHttpRequest(url, method, content);
+        return await response!.Content.ReadAsStringAsync();
+    }
+
+    public static Task<string> SyncAfter(string time) => Answer(ApiVariables.Instance.APP_URL_SYNC, HttpMethod.Post, new { value = time });
+
+    /// <summary>
+    /// Signs in and writes every row of the server into the local database.
+    /// </summary>
+    public async Task SignInAndSync()
+    {
+        await SignIn();
+        await Sync.FinalizeSync(true, await SyncAfter("2000-01-01 00:00:00"));
     }
 
     public void Dispose()

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using ApiClassLib.Controllers;
 using ApiClassLib.DB.DBHelper;
 using ApiClassLib.DBHelper;
@@ -19,28 +18,20 @@ namespace Tests;
 public class SyncTests
 {
     private readonly ServerFixture server;
-
-    /// <summary>
-    /// The program's sync without its constructor, which starts the timer and a first sync that
-    /// needs the package's settings (Windows only).
-    /// </summary>
-    private readonly SyncDB sync = (SyncDB)RuntimeHelpers.GetUninitializedObject(typeof(SyncDB));
+    private readonly SyncDB sync;
 
     private static readonly string[] Tables = ["traducciones", "tramites", "contactos", "despachos", "invoices", "cotizacions", "formatos", "pagos", "traduccion_archivos"];
 
     public SyncTests(ServerFixture server)
     {
         this.server = server;
+        sync = server.Sync;
         TestDb.Reset();
     }
 
-    private static async Task<string> Answer(string url, HttpMethod method, object? content = null)
-    {
-        var response = await ApiVariables.Instance.MakeHttpRequest(url, method, content);
-        return await response!.Content.ReadAsStringAsync();
-    }
+    private static Task<string> Answer(string url, HttpMethod method, object? content = null) => ServerFixture.Answer(url, method, content);
 
-    private static Task<string> SyncAfter(string time) => Answer(ApiVariables.Instance.APP_URL_SYNC, HttpMethod.Post, new { value = time });
+    private static Task<string> SyncAfter(string time) => ServerFixture.SyncAfter(time);
 
     private static Task<T> Raised<T>(Action<Action> subscribe, Func<T> result)
     {

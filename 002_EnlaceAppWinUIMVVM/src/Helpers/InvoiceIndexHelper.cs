@@ -1,3 +1,4 @@
+using ApiClassLib.Auth;
 using ApiClassLib.Helpers.ModelDBHelper;
 using ApiClassLib.MVVM.Model.DB;
 using ClassLib.DB.DBHelper;
@@ -15,7 +16,7 @@ namespace EnlaceAppWinUI.MVVM.Helpers
         public static async Task<List<SelectionModel>> GetSelectionModels()
         {
             string sql = "SELECT * FROM invoices where dotNumber = @dot";
-            var records = await DBQuery.QueryAsync<Invoice>(sql);
+            var records = await DBQuery.QueryAsync<Invoice>(sql, new { dot = SanctumToken.Instance?.DotNumber });
             return PuckSelectionModels(records);
         }
         /// <summary>

@@ -34,5 +34,8 @@ namespace EnlaceAppWinUI.MVVM.Model
         [Column("cliente")]
         public string Cliente { get; set; } = string.Empty;
 
+        [Column("dotNumber")]
+        public string DotNumber { get; set; } = string.Empty;
+
     }
 }

@@ -67,7 +67,8 @@ public sealed partial class ShowView : Page, ISelectedItem
         // untouched.
         if (ContentDialogResult.Primary == dialogResult)
         {
-            await VM.Delete();
+            if (await VM.Delete())
+                MainView.NavigateRequestEvent(typeof(IndexView), "NavigateBack");
         }
     }
 

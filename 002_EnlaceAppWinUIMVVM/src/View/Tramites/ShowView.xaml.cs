@@ -76,7 +76,8 @@ public sealed partial class ShowView : Page, ISelectedItem
 
         if (result == ContentDialogResult.Primary)
         {
-            await VM.Delete();
+            if (await VM.Delete())
+                MainView.NavigateRequestEvent(typeof(IndexView), "NavigateBack");
         }
     }
 

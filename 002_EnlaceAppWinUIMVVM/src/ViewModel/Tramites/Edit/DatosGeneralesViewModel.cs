@@ -35,12 +35,12 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Tramites.Edit
         private async Task Save()
         {
             if (_selectedItem is null) return;
-            // The record is saved to the translations endpoint keyed by its id, and a successful
-            // save reloads the translation index.
-            string tableName = $"traducciones/{_selectedItem.Id}";
+            // The record is saved to the procedures endpoint keyed by its id, and a successful
+            // save reloads the procedures index.
+            string tableName = $"tramites/{_selectedItem.Id}";
             Model.Tramite? record = await ApiCrudOperations.Save(_selectedItem, tableName);
             if (record is not null)
-                IndexHelper<Model.Traduccion>.CallReload();
+                IndexHelper<Model.Tramite>.CallReload();
         }
 
         [RelayCommand]
@@ -154,6 +154,12 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Tramites.Edit
 
         private async void SetNewSelectionValues(bool init = false)
         {
+            // With init true the lists are still loading; they pick the record's values when filled.
+            if (!init)
+            {
+                Despacho = Despachos.FirstOrDefault(x => x.id == _selectedItem?.Despacho_id);
+                Contacto = Clients.FirstOrDefault(x => x.id == _selectedItem?.Contacto_id);
+            }
         }
     }
 }
