@@ -24,20 +24,20 @@ public class PaginationView : UserControl
     public PaginationView(PaginatedDataSet helper)
     {
         this.helper = helper;
-        pageSize = new ComboBox { ItemsSource = Limits, SelectedItem = helper.PageSize };
-        page = new ComboBox { ItemsSource = Paginas, SelectedItem = 1 };
+        pageSize = new ComboBox { ItemsSource = Limits, SelectedIndex = Array.IndexOf(Limits, helper.PageSize) };
+        page = new ComboBox { ItemsSource = Paginas, SelectedIndex = 0 };
 
         pageSize.SelectionChanged += (s, e) =>
         {
-            if (pageSize.SelectedItem is not int size || size == helper.PageSize) return;
-            helper.PageSize = size;
+            if (pageSize.SelectedIndex < 0 || Limits[pageSize.SelectedIndex] == helper.PageSize) return;
+            helper.PageSize = Limits[pageSize.SelectedIndex];
             helper.OffSet = 0;
             _ = helper.SetRecords();
         };
         page.SelectionChanged += (s, e) =>
         {
-            if (updating || page.SelectedItem is not int number || (number - 1) * helper.PageSize == helper.OffSet) return;
-            helper.OffSet = (number - 1) * helper.PageSize;
+            if (updating || page.SelectedIndex < 0 || page.SelectedIndex * helper.PageSize == helper.OffSet) return;
+            helper.OffSet = page.SelectedIndex * helper.PageSize;
             _ = helper.SetRecords();
         };
         helper.ItemsChangedEvent += () => AppDispatcher.TryEnqueue(Update);
@@ -63,7 +63,7 @@ public class PaginationView : UserControl
             Paginas.Clear();
             for (int i = 1; i <= pages; i++) Paginas.Add(i);
         }
-        page.SelectedItem = helper.OffSet / helper.PageSize + 1;
+        page.SelectedIndex = Math.Min(helper.OffSet / helper.PageSize, pages - 1);
         status.Text = $"{helper.OffSet + 1} - {Math.Min(helper.OffSet + helper.PageSize, helper.TotalRecords)} de {helper.TotalRecords} registros";
         updating = false;
     }
