@@ -35,6 +35,16 @@ public class DataLayerTests
     }
 
     [Fact]
+    public async Task A_logged_sql_error_is_stored_in_cs_exceptions()
+    {
+        await ExeptionLogger.LogExceptionMessageSql(new InvalidOperationException("tabla perdida"), "SELECT * FROM perdida", new { id = 3 });
+
+        var row = TestDb.Rows<ExceptionModel>("SELECT * FROM cs_exceptions").Single();
+        Assert.Equal(("tabla perdida", "SELECT * FROM perdida", true), (row.Message, row.Sql_Text, row.Sqlite));
+        Assert.Contains("\"id\": 3", row.Parameters);
+    }
+
+    [Fact]
     public async Task IndexHelper_filters_by_search_and_where_statements_and_pages()
     {
         await DBConnection.InsertRecords([Error(1, "disco lleno"), Error(2, "red caida"), Error(3, "disco roto"), Error(4, "disco")], false, DateTime.Now);
