@@ -18,26 +18,13 @@ namespace Tests;
 public class SyncTests
 {
     private readonly ServerFixture server;
-    private readonly SyncDB sync;
 
     private static readonly string[] Tables = ["traducciones", "tramites", "contactos", "despachos", "invoices", "cotizacions", "formatos", "pagos", "traduccion_archivos"];
 
     public SyncTests(ServerFixture server)
     {
         this.server = server;
-        sync = server.Sync;
         TestDb.Reset();
-    }
-
-    private static Task<string> Answer(string url, HttpMethod method, object? content = null) => ServerFixture.Answer(url, method, content);
-
-    private static Task<string> SyncAfter(string time) => ServerFixture.SyncAfter(time);
-
-    private static Task<T> Raised<T>(Action<Action> subscribe, Func<T> result)
-    {
-        var done = new TaskCompletionSource<T>();
-        subscribe(() => done.TrySetResult(result()));
-        return done.Task.WaitAsync(TimeSpan.FromSeconds(5));
     }
 
     [Fact]
@@ -45,12 +32,11 @@ public class SyncTests
     {
         await server.SignIn();
         var helper = new TramiteIndexHelper();
-        var reloaded = Raised(a => helper.ItemsChangedEvent += () => a(), () => helper.TotalRecords);
 
-        await sync.FinalizeSync(true, await SyncAfter("2000-01-01 00:00:00"));
-        SyncVariables.InvokeDBSyncCompleted();
+        await server.Sync.FinalizeSync(true, await ServerFixture.SyncAfter("2000-01-01 00:00:00"));
+        await TestDb.Reload(helper, SyncVariables.InvokeDBSyncCompleted);
 
-        Assert.True(await reloaded > 0);
+        Assert.True(helper.TotalRecords > 0);
         var synced = TestDb.Rows<string>("SELECT table_name FROM sync_tables");
         foreach (var table in Tables)
         {
@@ -66,7 +52,7 @@ public class SyncTests
         using (var con = DBConnection.GetConnection())
             con.Execute("CREATE TABLE traducciones (id INTEGER, titular TEXT, viejo TEXT); INSERT INTO traducciones VALUES (99, 'local', 'x')");
 
-        await sync.FinalizeSync(true, await Answer(ApiVariables.Instance.APP_URL_CLONE_DB_FULL, HttpMethod.Get));
+        await server.Sync.FinalizeSync(true, await ServerFixture.Answer(ApiVariables.Instance.APP_URL_CLONE_DB_FULL, HttpMethod.Get));
 
         Assert.DoesNotContain("viejo", TestDb.Rows<string>("SELECT name FROM pragma_table_info('traducciones')"));
         var ids = TestDb.Rows<int>("SELECT id FROM traducciones");
@@ -90,24 +76,25 @@ public class SyncTests
     {
         await DBConnection.InsertRecords([new ExceptionModel { Id = 5, Message = "clonado" }], false, DateTime.Now);
         var controller = new ExceptionsController();
-        var reloaded = Raised(a => controller.ItemsChangedEvent += () => a(), () => controller.Items.Count);
+        var reloaded = new TaskCompletionSource<int>();
+        controller.ItemsChangedEvent += () => reloaded.TrySetResult(controller.Items.Count);
 
         SyncDBBase<SyncModel>.InvokeDBSync(["cs_exceptions"]);
 
-        Assert.Equal(1, await reloaded);
+        Assert.Equal(1, await reloaded.Task.WaitAsync(TimeSpan.FromSeconds(5)));
     }
 
     [Fact]
     public async Task A_row_changed_on_the_server_comes_back_in_the_next_sync_after_the_saved_time_only()
     {
         await server.SignIn();
-        var saved = JsonConvert.DeserializeObject<SyncDataModel>(await SyncAfter("2000-01-01 00:00:00"))!.SyncTime.ToString("yyyy-MM-dd HH:mm:ss");
+        var saved = JsonConvert.DeserializeObject<SyncDataModel>(await ServerFixture.SyncAfter("2000-01-01 00:00:00"))!.SyncTime.ToString("yyyy-MM-dd HH:mm:ss");
         int[] Despachos(string body) => JObject.Parse(body)["despachos"]!.Select(r => (int)r["id"]!).ToArray();
 
-        Assert.DoesNotContain(2, Despachos(await SyncAfter(saved)));
-        await Answer("despachos/2", HttpMethod.Patch, new { nombre = "Monterrey Centro" });
+        Assert.DoesNotContain(2, Despachos(await ServerFixture.SyncAfter(saved)));
+        await ServerFixture.Answer("despachos/2", HttpMethod.Patch, new { nombre = "Monterrey Centro" });
 
-        Assert.Contains(2, Despachos(await SyncAfter(saved)));
+        Assert.Contains(2, Despachos(await ServerFixture.SyncAfter(saved)));
     }
 
     [Fact]
@@ -116,7 +103,7 @@ public class SyncTests
         await server.SignIn();
         ApiVariables.Instance.APP_URL_CLONE_DB_FULL = "check-online";
 
-        await sync.CloneDB(true);
+        await server.Sync.CloneDB(true);
 
         Assert.Empty(TestDb.Rows<string>("SELECT table_name FROM sync_tables"));
         Assert.Empty(TestDb.Rows<string>("SELECT name FROM sqlite_master WHERE name = 'traducciones'"));
