@@ -1,5 +1,6 @@
 using ApiClassLib.DB.DBHelper;
 using ApiClassLib.Global;
+using ApiClassLib.MVVM.ViewModel;
 using ClassLib.DB.DBHelper;
 using ClassLib.Global;
 using EnlaceAppWinUI.MVVM.Helpers;
@@ -38,10 +39,18 @@ public class RecordTests
         helper.SqlParameters["Activos"] = false;
         await helper.SetRecords();
         var vm = new EnlaceAppWinUI.MVVM.ViewModel.Traducciones.DetailsItemsViewModel { Helper = helper, SelectedItem = helper.Items[0] };
+        // Dividir's order: the edit pane, then the files pane.
+        SelectedItemBaseViewModel<Traduccion> edit = new(), files = new();
+        vm.CurrentView = null;
+        vm.SecondaryView = edit;
+        vm.CurrentView = files;
+        Assert.Same(helper.Items[0], edit.SelectedItem);
 
         vm.NextCommand.Execute(null);
         Assert.Same(helper.Items[1], vm.SelectedItem);
         Assert.Equal(2, vm.SelectedIndex);
+        Assert.Same(helper.Items[1], files.SelectedItem);
+        Assert.Same(helper.Items[1], edit.SelectedItem);
 
         vm.LastCommand.Execute(null);
         vm.NextCommand.Execute(null);
@@ -70,8 +79,10 @@ public class RecordTests
         Assert.Equal("John Smith Jr.", (await Local<Traduccion>(2)).Titular);
 
         record.Titular = "sin guardar";
+        vm.Contacto = vm.Clients.First(c => c.id != 2);
         await vm.CancelCommand.ExecuteAsync(null);
         Assert.Equal("John Smith Jr.", record.Titular);
+        Assert.Equal(2, vm.Contacto.id);
     }
 
     [Fact]
@@ -92,8 +103,10 @@ public class RecordTests
         Assert.Equal("Entregado", (await Local<Tramite>(2)).Estado_actual);
 
         record.Estado_actual = "sin guardar";
+        vm.Contacto = vm.Clients.First(c => c.id != 2);
         await vm.CancelCommand.ExecuteAsync(null);
         Assert.Equal("Entregado", record.Estado_actual);
+        Assert.Equal(2, vm.Contacto!.id);
     }
 
     [Fact]

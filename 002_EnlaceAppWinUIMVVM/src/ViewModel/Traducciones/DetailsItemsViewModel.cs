@@ -19,13 +19,19 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones
             get => _secondaryView;
             set
             {
-                // Only a real change pushes the selected record into the current view, so each
+                // Only a real change pushes the selected record into the new pane, so each
                 // pane shows the same item.
                 if (SetProperty(ref _secondaryView, value))
                 {
-                    _currentView?.SetSelectedItem(_selectedItem);
+                    value?.SetSelectedItem(_selectedItem);
                 }
             }
+        }
+        protected override void SetSelectedItem(Traduccion? value)
+        {
+            base.SetSelectedItem(value);
+            // A move hands the record to the secondary pane too.
+            if (value is not null) _secondaryView?.SetSelectedItem(value);
         }
         public DetailsItemsViewModel()
         {

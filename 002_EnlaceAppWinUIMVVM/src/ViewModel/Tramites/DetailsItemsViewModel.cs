@@ -17,11 +17,15 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Tramites {
             get => _secondaryView;
             set {
                 if (SetProperty(ref _secondaryView, value)) {
-                    // When the secondary pane changes, the current view is handed the selected
-                    // item again.
-                    _currentView?.SetSelectedItem(_selectedItem);
+                    // When the secondary pane changes, the new pane is handed the selected item.
+                    value?.SetSelectedItem(_selectedItem);
                 }
             }
+        }
+        protected override void SetSelectedItem(Tramite? value) {
+            base.SetSelectedItem(value);
+            // A move hands the record to the secondary pane too.
+            if (value is not null) _secondaryView?.SetSelectedItem(value);
         }
         internal void SetDirectory() {
             // Single-pane modes clear the secondary pane before switching.

@@ -134,8 +134,10 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit
         private async Task Cancel()
         {
             if ( _selectedItem == null ) return;
-            // After cancelling, SelectedItem is raised again so bindings reread the item's values.
+            // After cancelling, the boxes take the restored values and SelectedItem is raised again
+            // so bindings reread the item's values.
             await ApiCrudOperations.Cancel(_selectedItem, _selectedItem.Id, "id");
+            SetNewSelectionValues();
             OnPropertyChanged(nameof(SelectedItem));
         }
 

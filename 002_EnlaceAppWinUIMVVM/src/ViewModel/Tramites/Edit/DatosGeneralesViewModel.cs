@@ -48,7 +48,9 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Tramites.Edit
         {
             if (_selectedItem is null) return;
             await ApiCrudOperations.Cancel(_selectedItem, _selectedItem.Id);
-            // Raised after cancelling so bound fields re-read the restored record.
+            // The boxes take the restored values, and SelectedItem is raised so bound fields
+            // re-read the restored record.
+            SetNewSelectionValues();
             OnPropertyChanged("SelectedItem");
         }
 
