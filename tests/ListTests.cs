@@ -33,9 +33,9 @@ public class ListTests
         await helper.SetRecords();
         Assert.Equal([1], helper.Items.Select(i => i.Id));
 
-        helper.OffSet = 0;
         await TestDb.Reload(helper, () => helper.Search = "ana");
         Assert.Equal([1], helper.Items.Select(i => i.Id));
+        Assert.Equal(0, helper.OffSet);
 
         helper.SqlParameters["Activos"] = false;
         await helper.SetRecords();

@@ -4,9 +4,11 @@ using ApiClassLib.DBHelper;
 using ApiClassLib.Global;
 using ApiClassLib.MVVM.Model.DB;
 using ClassLib.DB;
+using ClassLib.DB.DBHelper;
 using ClassLib.Global;
 using Dapper;
 using EnlaceAppWinUI.MVVM.Helpers;
+using EnlaceAppWinUI.MVVM.Model;
 using EnlaceAppWinUI.Sync;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -58,6 +60,23 @@ public class SyncTests
         var ids = TestDb.Rows<int>("SELECT id FROM traducciones");
         Assert.Contains(1, ids);
         Assert.DoesNotContain(99, ids);
+    }
+
+    [Fact]
+    public async Task A_save_into_a_table_missing_a_column_clones_the_table_again()
+    {
+        await server.SignInAndSync();
+        SyncDB.Instance = server.Sync;
+        var record = await DBQuery.QuerySingleAsync<Traduccion>("1");
+        using (var con = DBConnection.GetConnection())
+            con.Execute("DROP TABLE traducciones; CREATE TABLE traducciones (id INTEGER PRIMARY KEY, titular TEXT)");
+
+        var clone = JObject.Parse(await ServerFixture.Answer(ApiVariables.Instance.APP_URL_CLONE_DB_FULL, HttpMethod.Get));
+
+        await new EnlaceAppWinUI.MVVM.ViewModel.Traducciones.ShowViewModel { SelectedItem = record }.SaveCommand.ExecuteAsync(null);
+
+        await TestDb.Until(() => !DBConnection.IsBusy && TestDb.Rows<int>("SELECT id FROM traducciones").Count == clone["traducciones"]!.Count());
+        SyncDB.Instance = null;
     }
 
     [Fact]

@@ -145,14 +145,15 @@ namespace ApiClassLib.DBHelper
 			if (response is null) return;
 			string responseBody = await response.Content.ReadAsStringAsync();
 
-			// Only bodies that look like JSON are processed; IsBusy blocks other operations
-			// meanwhile, and stays true if processing throws.
+			// Only bodies that look like JSON are processed; IsBusy blocks other operations while
+			// the rows are written, and stays true if writing throws. It is cleared before the
+			// completion is raised, so the lists reload.
 			if (responseBody.StartsWith('[') || responseBody.StartsWith('{'))// JSON Array
 			{
 				DBConnection.IsBusy = true;
 				await FinalizeSync(verifyTable, responseBody);
-				await RecordSyncCompletion(responseBody);
 				DBConnection.IsBusy = false;
+				await RecordSyncCompletion(responseBody);
 			}
 		}
 	}

@@ -28,6 +28,14 @@ namespace EnlaceAppWinUI.Sync
     {
         public static SyncDB? Instance { get; set; }
 
+        /// <summary>
+        /// A table rebuilt on save asks for a full clone, which fills it again.
+        /// </summary>
+        static SyncDB()
+        {
+            DBConnection.RequestCloneEvent += () => _ = Instance?.CloneDB(true);
+        }
+
         public override async Task FinalizeSync(bool verifyTable, string responseBody)
         {
             var model = JsonConvert.DeserializeObject<SyncDataModel>(responseBody);

@@ -163,6 +163,8 @@ namespace ApiClassLib.Helpers.ModelDBHelper
             if (con != null)
             {
                 TotalRecords = await DBQuery.QueryTotals(searchQuery.ToString(), SqlParameters, con);
+                // A page past the new last page (after a search or filter) is moved to the last page.
+                if (OffSet >= TotalRecords && TotalRecords > 0) OffSet = (TotalRecords - 1) / PageSize * PageSize;
 
                 // Replaces every "COUNT(*)", so a search or filter text containing it would also
                 // be rewritten.
