@@ -21,8 +21,8 @@ public partial class App : Application
     }
 
     /// <summary>
-    /// Sets up the folders, the local database and the API client, signs in the settings' user,
-    /// starts the sync and opens the window.
+    /// Sets up the folders, the local database and the API client, opens the window, then signs in
+    /// the settings' user and starts the sync.
     /// </summary>
     protected override async void OnLaunched(LaunchActivatedEventArgs args)
     {
@@ -37,6 +37,7 @@ public partial class App : Application
 
         window = new MainWindow();
         AppDispatcher.SetDispatcher(window.DispatcherQueue);
+        window.Activate();
 
         AuthUser.Instance.Username = settings.Username;
         AuthUser.Instance.Password = settings.Password;
@@ -53,8 +54,6 @@ public partial class App : Application
             AppStatus.ShowNotification(ex.Message, "No se pudo iniciar sesión", InfoBarSeverity.Error);
         }
         SyncDB.Instance = new SyncDB();
-
-        window.Activate();
     }
 
     /// <summary>

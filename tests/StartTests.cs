@@ -23,5 +23,12 @@ public class StartTests
 
         AppStatus.IncrementProgress(60);
         Assert.Equal(Visibility.Collapsed, vm.AppStatus.ShowProgress);
+
+        AppStatus.SetLoading(true);
+        Assert.Equal((Visibility.Visible, 0.0), (vm.AppStatus.ShowProgress, vm.AppStatus.Progress));
+        AppStatus.SetLoading(false);
+        Assert.Equal(Visibility.Collapsed, vm.AppStatus.ShowProgress);
+        AppStatus.IncrementProgress(17);
+        Assert.Equal((Visibility.Visible, 17.0), (vm.AppStatus.ShowProgress, vm.AppStatus.Progress));
     }
 }

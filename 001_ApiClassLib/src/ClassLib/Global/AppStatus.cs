@@ -24,12 +24,23 @@ public class AppStatus : ObservableObject
         get => progress;
         set
         {
-            if (SetProperty(ref progress, value))
-                ShowProgress = value > 0 && value < 100 ? Visibility.Visible : Visibility.Collapsed;
+            if (SetProperty(ref progress, value)) SetShowProgress();
         }
     }
 
-    public bool Loading { get => loading; set => SetProperty(ref loading, value); }
+    public bool Loading
+    {
+        get => loading;
+        set
+        {
+            if (SetProperty(ref loading, value)) SetShowProgress();
+        }
+    }
+
+    /// <summary>
+    /// The bar shows while the server is contacted, and while the count is between 0 and 100.
+    /// </summary>
+    private void SetShowProgress() => ShowProgress = loading || progress > 0 && progress < 100 ? Visibility.Visible : Visibility.Collapsed;
 
     public Visibility ShowProgress { get => showProgress; set => SetProperty(ref showProgress, value); }
 
@@ -47,7 +58,14 @@ public class AppStatus : ObservableObject
         AppDispatcher.TryEnqueue(() => Instance.Progress = progress);
     }
 
-    public static void SetLoading(bool loading) => AppDispatcher.TryEnqueue(() => Instance.Loading = loading);
+    /// <summary>
+    /// Each request starts the count from 0.
+    /// </summary>
+    public static void SetLoading(bool loading) => AppDispatcher.TryEnqueue(() =>
+    {
+        if (loading) Instance.Progress = 0;
+        Instance.Loading = loading;
+    });
 
     public static void IncrementProgress(int amount) => AppDispatcher.TryEnqueue(() => Instance.Progress += amount);
 }
