@@ -83,7 +83,7 @@ public class DataLayerTests
     }
 
     [Fact]
-    public async Task TableVerificator_rebuilds_a_table_whose_columns_differ_and_keeps_a_matching_one()
+    public async Task A_table_whose_columns_differ_is_rebuilt_on_verify_and_on_save_and_a_matching_one_is_kept()
     {
         await DBConnection.InsertRecords([Error(1, "a")], false, DateTime.Now);
         await TableVerificator.VerifyTable(new ExceptionModel());
@@ -94,6 +94,10 @@ public class DataLayerTests
 
         Assert.Empty(TestDb.Rows<int>("SELECT id FROM cs_exceptions"));
         Assert.DoesNotContain("extra", TestDb.Rows<string>("SELECT name FROM pragma_table_info('cs_exceptions')"));
+
+        using (var con = DBConnection.GetConnection()) con.Execute("DROP TABLE cs_exceptions; CREATE TABLE cs_exceptions (id INTEGER PRIMARY KEY)");
+        Assert.Equal(1, await DBConnection.InsertRecord(Error(2, "b")));
+        Assert.Equal(["b"], TestDb.Rows<string>("SELECT message FROM cs_exceptions"));
     }
 
     private class Values

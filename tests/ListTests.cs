@@ -80,6 +80,20 @@ public class ListTests
     }
 
     [Fact]
+    public void A_list_helper_no_longer_used_is_released()
+    {
+        var helper = Discarded();
+
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+
+        Assert.False(helper.IsAlive);
+    }
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private static WeakReference Discarded() => new(new TraduccionIndexHelper());
+
+    [Fact]
     public async Task A_reload_after_a_sync_keeps_the_selected_row_by_id()
     {
         var helper = await Traducciones();

@@ -52,7 +52,8 @@ namespace ApiClassLib.DBHelper
 					var attribute = obj.GetAtributeFrom<ColumnAttribute>(prop.Name);
 					string? columnName = attribute?.Name;
 					if (columnName is null) continue;
-					if (!mappedColumns.Contains(columnName)) continue;
+					// Remove gives each mapped column to its first property only.
+					if (!mappedColumns.Remove(columnName)) continue;
 
 					if (columnName == "id")
 					{

@@ -32,11 +32,11 @@ namespace ApiClassLib.DBHelper
 
 		public SyncDBBase()
 		{
-			// Losing authorization only stops the timer; Init does nothing once Initialized is
-			// set, so regaining it does not restart the timer.
+			// Losing authorization stops the timer; regaining it after a sync has begun syncs at
+			// once and restarts the timer.
 			AuthUser.AuthorizationChangedHandler += () =>
 			{
-				if (AuthUser.Instance.IsAuthorized) Init(); else _sync_timer?.Stop();
+				if (!AuthUser.Instance.IsAuthorized) _sync_timer?.Stop(); else if (Initialized) ResetTimer(); else Init();
 			};
 
 			ApiVariables.Instance.OnlineStatusChangedEvent += Instance_OnlineStatusChangedEvent;
@@ -59,7 +59,14 @@ namespace ApiClassLib.DBHelper
 			// after this sync ends.
 			_sync_timer!.Interval = 5 * 60 * 1000;
 			_sync_timer!.Stop();
-			await SyncAsync(false);
+			try
+			{
+				await SyncAsync(false);
+			}
+			catch (Exception ex)
+			{
+				LogExceptionMessage(ex, null, "Global");
+			}
 			_sync_timer.Start();
 		}
 
@@ -146,13 +153,19 @@ namespace ApiClassLib.DBHelper
 			string responseBody = await response.Content.ReadAsStringAsync();
 
 			// Only bodies that look like JSON are processed; IsBusy blocks other operations while
-			// the rows are written, and stays true if writing throws. It is cleared before the
+			// the rows are written, and is cleared even when writing throws, before the
 			// completion is raised, so the lists reload.
 			if (responseBody.StartsWith('[') || responseBody.StartsWith('{'))// JSON Array
 			{
 				DBConnection.IsBusy = true;
-				await FinalizeSync(verifyTable, responseBody);
-				DBConnection.IsBusy = false;
+				try
+				{
+					await FinalizeSync(verifyTable, responseBody);
+				}
+				finally
+				{
+					DBConnection.IsBusy = false;
+				}
 				await RecordSyncCompletion(responseBody);
 			}
 		}

@@ -63,7 +63,8 @@ public class TxtColumnCbo : TextColumn
             Binding binding = new()
             {
                 Path = new PropertyPath(binding_path),
-                Source = source
+                Source = source,
+                Mode = BindingMode.TwoWay
             };
             // Two-way selection goes through the binding source, so clearing the combo below also
             // resets the bound value.

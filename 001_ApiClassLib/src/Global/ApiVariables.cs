@@ -29,8 +29,8 @@ namespace ApiClassLib.Global
         public const int SYNC_TIMEOUT_MINUTES = 5;
 
         /// <summary>
-        /// Shared across all requests and never reset here, so after three 401s every later 401
-        /// fails without a token check.
+        /// 401s since the last successful request; after three in a row every later 401 fails
+        /// without a token check.
         /// </summary>
         private int _retries = 0;
         private bool online = true;
@@ -101,6 +101,7 @@ namespace ApiClassLib.Global
 
                 if (response.IsSuccessStatusCode)
                 {
+                    _retries = 0;
                     AppStatus.ShowStatus("Respuesta recibida, procesando...");
                     return response;
                 }

@@ -84,9 +84,9 @@ namespace ApiClassLib.Global
                             }
                             catch (Exception exLocal)
                             {
-                                ExeptionLogger.LogExceptionMessageSql(exLocal, sql);
+                                ExeptionLogger.LogExceptionMessageSql(exLocal, Deletesql);
 
-                                AppStatus.ShowNotification($"No se pudo eliminar el registro | ERROR: {exLocal.Message} \n\n SQL: {sql} \n\n ID: {row.Id}", InfoBarSeverity.Error);
+                                AppStatus.ShowNotification($"No se pudo eliminar el registro | ERROR: {exLocal.Message} \n\n SQL: {Deletesql} \n\n ID: {row.Id}", InfoBarSeverity.Error);
                             }
                         }
                     }

@@ -194,8 +194,8 @@ namespace ApiClassLib.Helpers
                 dict.TryAdd(name + " | TargetSite Attributes", ex.TargetSite.Attributes);
                 dict.TryAdd(name + " | TargetSite Module", ex.TargetSite.Module.Name);
             }
-            if (!string.IsNullOrEmpty(ex.Data.ToString()))
-                dict.TryAdd(name + " | Data", ex.Data.ToString());
+            if (ex.Data.Count > 0)
+                dict.TryAdd(name + " | Data", string.Join(", ", ex.Data.Keys.Cast<object>().Select(key => $"{key}: {ex.Data[key]}")));
         }
 
         /// <summary>

@@ -323,7 +323,7 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
             if (_limit == value) return;
             _limit = value;
             _offset = 0;
-            Pagina = 1;
+            ResetPage(1);
             Task.Run(SetRecords);
         }
     }
@@ -464,13 +464,20 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
                 // Only a 202 reply whose body looks like JSON is applied.
                 if (responseBody.StartsWith('[') || responseBody.StartsWith('{'))
                 {
-                    // The database is marked busy so page loads back off while the sync writes.
+                    // The database is marked busy so page loads back off while the sync writes,
+                    // and freed again even when the writing throws.
                     DBConnection.IsBusy = true;
-                    var cloned = await FinalizeSync(responseBody, true);
+                    List<string> cloned;
+                    try
+                    {
+                        cloned = await FinalizeSync(responseBody, true);
 
-                    SyncDBBase<SyncModel>.InvokeDBSync(cloned);
-
-                    DBConnection.IsBusy = false;
+                        SyncDBBase<SyncModel>.InvokeDBSync(cloned);
+                    }
+                    finally
+                    {
+                        DBConnection.IsBusy = false;
+                    }
                     if (cloned.Count == 0)
                     {
                         AppStatus.ShowNotification("Sin registros para sincronizar", Microsoft.UI.Xaml.Controls.InfoBarSeverity.Success);
@@ -675,14 +682,14 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
             response = await ApiVariables.Client.DeleteAsync(url);
             responseBody = await response.Content.ReadAsStringAsync();
 
-            // The local row is removed only when the server answers 204 or 404, yet 1 is returned
-            // for any answer without an exception.
+            // The local row is removed, and 1 returned, only when the server answers 204 or 404.
             if (response.StatusCode == HttpStatusCode.NoContent || response.StatusCode == HttpStatusCode.NotFound)
             {
                 await DBConnection.DeleteRecord(model, model.Id);
                 Items.Remove(model);
+                return 1;
             }
-            return 1;
+            return 0;
         }
         catch (Exception ex)
         {

@@ -146,7 +146,7 @@ namespace ApiClassLib.DB.DBHelper
 			}
 		}
 
-		public static async Task<int> InsertRecord<T>(T record)
+		public static async Task<int> InsertRecord<T>(T record, bool rebuild = true)
 		{
 			string? table_name = SQLHelper.GetTableName(typeof(T));
 			string friendlyName = table_name.ToTitleCase(true);
@@ -166,13 +166,13 @@ namespace ApiClassLib.DB.DBHelper
 			}
 			catch (Exception ex)
 			{
-				// A missing column means the table is out of date: it is rebuilt, a full clone is
-				// requested, and the insert runs again.
-				if (ex.Message.Contains("has no column named"))
+				// A missing column means the table is out of date: it is rebuilt once, a full clone
+				// is requested, and the insert runs again and gives its own result.
+				if (rebuild && ex.Message.Contains("has no column named"))
 				{
 					await TableVerificator.VerifyTable(record);
 					RequestCloneEvent?.Invoke();
-					await InsertRecord(record);
+					return await InsertRecord(record, false);
 				}
 
 				ExeptionLogger.LogExceptionMessageSql(ex, sql);

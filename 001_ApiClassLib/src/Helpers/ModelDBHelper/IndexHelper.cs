@@ -84,18 +84,29 @@ namespace ApiClassLib.Helpers.ModelDBHelper
         {
             FetchTimer.Elapsed += (s, e) => Task.Run(SetRecords);
 
-            // The handler is attached here and never removed, so each instance stays reachable
-            // from the static event and keeps reloading.
-            RequestReloadEvent += (Type type) =>
+            // The static events hold the helper weakly, so a helper no longer used can be
+            // collected; its handlers then remove themselves.
+            var helper = new WeakReference<IndexHelper<TModel>>(this);
+            TypeHandler? reload = null;
+            reload = (Type type) =>
             {
 
                 Type modelType = typeof(TModel);
 
-                if (type == modelType)
-                    Task.Run(SetRecords);
+                if (!helper.TryGetTarget(out var target))
+                    RequestReloadEvent -= reload;
+                else if (type == modelType)
+                    Task.Run(target.SetRecords);
             };
+            RequestReloadEvent += reload;
 
-            SyncVariables.DBUpdatedEvent += SyncVariables_DBUpdatedEvent;
+            StringNotNullChangedHandler? synced = null;
+            synced = (string listItems) =>
+            {
+                if (helper.TryGetTarget(out var target)) target.SyncVariables_DBUpdatedEvent(listItems);
+                else SyncVariables.DBUpdatedEvent -= synced;
+            };
+            SyncVariables.DBUpdatedEvent += synced;
         }
 
         private async void SyncVariables_DBUpdatedEvent(string listItems)
