@@ -10,5 +10,10 @@ public sealed partial class MainWindow : Window
     public MainWindow()
     {
         InitializeComponent();
+        // Navigation requests go to the view of the window in use.
+        Activated += (s, e) =>
+        {
+            if (e.WindowActivationState != WindowActivationState.Deactivated) MVVM.View.MainView.Active = (MVVM.View.MainView)Content;
+        };
     }
 }

@@ -141,7 +141,7 @@ public class RecordTests
         await server.SignInAndSync();
 
         Assert.Equal([1, 2], (await InvoiceIndexHelper.GetSelectionModels()).Select(s => s.id));
-        Assert.Equal([1, 2], (await DespachoIndexHelper.GetSelectionModels()).Select(s => s.id));
+        Assert.Equal(TestDb.Rows<string>("SELECT nombre FROM despachos"), (await DespachoIndexHelper.GetSelectionModels()).Select(s => s.name));
     }
 
     [Fact]

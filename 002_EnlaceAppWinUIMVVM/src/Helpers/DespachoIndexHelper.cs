@@ -1,4 +1,3 @@
-using ApiClassLib.Auth;
 using ApiClassLib.Helpers.ModelDBHelper;
 using ApiClassLib.MVVM.Model.DB;
 using ClassLib.DB.DBHelper;
@@ -15,8 +14,8 @@ namespace EnlaceAppWinUI.MVVM.Helpers
         /// </summary>
         public static async Task<List<SelectionModel>> GetSelectionModels()
         {
-            string sql = "SELECT * FROM invoices where dotNumber = @dot";
-            var records = await DBQuery.QueryAsync<Despacho>(sql, new { dot = SanctumToken.Instance?.DotNumber });
+            string sql = "SELECT * FROM despachos";
+            var records = await DBQuery.QueryAsync<Despacho>(sql);
             return PuckSelectionModels(records);
         }
         /// <summary>

@@ -19,11 +19,15 @@ namespace EnlaceAppWinUI.MVVM.View
 
 
         /// <summary>
-        /// Static, so every MainView instance (one per window) subscribes; a request raised
-        /// anywhere navigates the frame of every open window. Handlers are added in the constructor
-        /// and never removed, so closed views stay referenced.
+        /// Static, so every MainView instance (one per window) subscribes; a request navigates
+        /// only the frame of the window in use. A view unsubscribes when its window closes.
         /// </summary>
         public static NavigateHandler NavigateRequestEvent;
+
+        /// <summary>
+        /// The view of the window last activated; set by MainWindow.
+        /// </summary>
+        internal static MainView? Active;
 
 
         public MainView()
@@ -31,6 +35,11 @@ namespace EnlaceAppWinUI.MVVM.View
             this.InitializeComponent();
 
             NavigateRequestEvent += MainView_NavigateRequestEvent;
+            Unloaded += (s, e) =>
+            {
+                NavigateRequestEvent -= MainView_NavigateRequestEvent;
+                if (Active == this) Active = null;
+            };
 
             // Cuando la vista cargue
             this.Loaded += MainView_Loaded;
@@ -64,6 +73,7 @@ namespace EnlaceAppWinUI.MVVM.View
         /// </summary>
         private void MainView_NavigateRequestEvent(Type page, object parameter)
         {
+            if (Active is not null && Active != this) return;
             // Confirmar que vamos a volver a la página principal
             if (parameter is string param) {
                 // Going back does not pop the frame's history: it navigates anew to the page of
@@ -100,8 +110,6 @@ namespace EnlaceAppWinUI.MVVM.View
 
             // Desactivar la pila de navegación en el modo "top" (opcional, para evitar retrocesos dentro del NavigationView)
             if (sender.PaneDisplayMode == NavigationViewPaneDisplayMode.Top) {
-                // These options are built but not passed to Navigate, so they have no effect on
-                // the navigation below.
                 navOptions.IsNavigationStackEnabled = false;
             }
 
@@ -110,7 +118,7 @@ namespace EnlaceAppWinUI.MVVM.View
 
             // Navegar a la página si el tipo es válido
             if (currentPageType is not null) {
-                contentFrame.Navigate(currentPageType);
+                contentFrame.NavigateToType(currentPageType, null, navOptions);
             }
         }
 

@@ -1,3 +1,4 @@
+using ApiClassLib.Helpers;
 using ClassLib.Global;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
@@ -10,17 +11,16 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Dashboard
         [RelayCommand]
         private static void CloneDB()
         {
-            // Runs on a pool thread so the UI stays responsive; with no SyncDB instance the
-            // null-forgiving await throws inside the task, and the discarded task hides the
-            // exception.
-            _ = Task.Run(async () => await SyncDB.Instance?.CloneDB(true)!);
+            // Runs on a pool thread so the UI stays responsive; a failure, such as no SyncDB
+            // instance, is logged and shown.
+            _ = Task.Run(async () => await SyncDB.Instance?.CloneDB(true)!).ContinueWith(t => ExeptionLogger.LogExceptionMessage(t.Exception!.InnerException!, null, "Global"), TaskContinuationOptions.OnlyOnFaulted);
         }
 
         [RelayCommand]
         private static void Sync()
         {
             // Same pattern as CloneDB, passing false to SyncAsync.
-            _ = Task.Run(async () => await SyncDB.Instance?.SyncAsync(false)!);
+            _ = Task.Run(async () => await SyncDB.Instance?.SyncAsync(false)!).ContinueWith(t => ExeptionLogger.LogExceptionMessage(t.Exception!.InnerException!, null, "Global"), TaskContinuationOptions.OnlyOnFaulted);
         }
 
         [RelayCommand]
