@@ -145,7 +145,7 @@ public class RecordTests
     }
 
     [Fact]
-    public void Records_name_their_folder_under_the_files_root()
+    public void Records_name_their_folder_under_the_files_root_and_its_items_match_in_any_case()
     {
         AppVariables.Instance.APP_ROOT_FILES_DIR = "archivos";
         var traduccion = new Traduccion { Id = 7, Fecha = "2024-02-05", Pais = "México", Estado = "Jalisco", Tipo = "Acta" };
@@ -153,6 +153,8 @@ public class RecordTests
 
         Assert.Equal(Path.Combine("archivos", "Traducciones\\2024_0007_México_Jalisco_Acta\\"), traduccion.GetDirectoryPath());
         Assert.Equal(Path.Combine("archivos", "Tramites\\2024_0042_Notaría_5_Apostilla_urgente\\"), tramite.GetDirectoryPath());
+        var folder = traduccion.GetDirectoryPath()!;
+        Assert.Single(new HashSet<FilesExplorerLib.Model.StorageBaseItem> { new FilesExplorerLib.Model.FolderItem { Path = folder }, new FilesExplorerLib.Model.FolderItem { Path = folder.ToUpperInvariant() } });
 
         traduccion.Estado = "";
         tramite.Contacto = "";

@@ -89,11 +89,11 @@ internal class StorageOperations
             try
             {
                 icon = new();
-                // Requests a 32-pixel thumbnail; any failure here or in SetSource falls through to
-                // the folder image.
-                StorageItemThumbnail thumbnail = await storageFile.GetThumbnailAsync(ThumbnailMode.SingleItem, 32, ThumbnailOptions.UseCurrentScale);
+                // Requests a 32-pixel thumbnail; any failure here or in SetSourceAsync falls through
+                // to the folder image. The stream is released once the image has been read from it.
+                using StorageItemThumbnail thumbnail = await storageFile.GetThumbnailAsync(ThumbnailMode.SingleItem, 32, ThumbnailOptions.UseCurrentScale);
                 StorageItemThumbnail iconStream1 = thumbnail;
-                ((Microsoft.UI.Xaml.Media.Imaging.BitmapSource)icon).SetSource(iconStream1);
+                await ((Microsoft.UI.Xaml.Media.Imaging.BitmapSource)icon).SetSourceAsync(iconStream1);
             }
 
             catch (Exception ex)

@@ -57,9 +57,10 @@ public abstract class StorageBaseItem : ObservableObject, IStorageItem
     public override string ToString() => Path;
 
     /// <summary>
-    /// Hashes the path, so items are keyed by where they point, not by name or icon.
+    /// Hashes the path ignoring case, as Equals compares it, so items are keyed by where they
+    /// point, not by name or icon.
     /// </summary>
-    public override int GetHashCode() => ToString().GetHashCode();
+    public override int GetHashCode() => ToString().ToUpperInvariant().GetHashCode();
 
     /// <summary>
     /// Two storage items are equal when their paths match ignoring case, e.g. "C:\Docs" and

@@ -35,8 +35,9 @@ namespace FilesExplorerLib.ViewModel
         {
             try
             {
-                var filething = await Item.StorageFile.GetThumbnailAsync(ThumbnailMode.SingleItem, 256, ThumbnailOptions.UseCurrentScale);
-                ImageSource.SetSource(filething);
+                // The stream is released once the image has been read from it.
+                using var filething = await Item.StorageFile.GetThumbnailAsync(ThumbnailMode.SingleItem, 256, ThumbnailOptions.UseCurrentScale);
+                await ImageSource.SetSourceAsync(filething);
             }
             catch (Exception e)
             {
