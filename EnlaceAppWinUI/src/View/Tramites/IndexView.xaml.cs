@@ -1,100 +1,87 @@
-using EnlaceAppWinUI.MVVM.Model;
-using EnlaceAppWinUI.MVVM.ViewModel.Tramites;
+using ClassLib.Classes;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Microsoft.UI.Xaml.Navigation;
-using System.Collections.Generic;
+using Microsoft.UI.Xaml.Input;
+using Newtonsoft.Json;
+using EnlaceAppWinUI.MVVM.Model;
+using EnlaceAppWinUI.MVVM.ViewModel.Tramites;
+using CommunityToolkit.WinUI.UI.Controls;
+using CommunityToolkit.WinUI.UI;
+using ClassLib.DB.DBHelper;
+using ClassLib.Helpers;
+using Microsoft.UI.Xaml.Media;
 
-namespace EnlaceAppWinUI.MVVM.View.Tramites
+
+// To learn more about WinUI, the WinUI project structure,
+// and more about our project templates, see: http://aka.ms/winui-project-info.
+
+namespace EnlaceAppWinUI.MVVM.View.Tramites;
+
+public sealed partial class IndexView : Page
 {
-    public sealed partial class DetailsItemsView : Page
+    private IndexViewModel VM { get; } = new IndexViewModel();
+    public IndexView()
     {
-        private DetailsItemsViewModel VM { get; } = new DetailsItemsViewModel();
+        this.InitializeComponent();
+        this.Loaded += IndexView_Loaded;
+    }
 
-        public DetailsItemsView()
+    private void IndexView_Loaded(object sender, RoutedEventArgs e)
+    {
+        // Loaded can fire again when the page is re-entered; checking DG keeps the grid setup,
+        // column menu items and selection handler from being added twice.
+        if (VM.DG is null)
         {
-            this.InitializeComponent();
-        }
+            VM.LoadDG(MainDG);
 
-        public void SetSelectedItem(MVVM.Model.Tramite value) => VM.SelectedItem = value;
-
-        protected override void OnNavigatedTo(NavigationEventArgs e)
-        {
-            base.OnNavigatedTo(e);
-            if (e.Parameter is Dictionary<string, object> d)
+            foreach (ToggleMenuFlyoutItem item in VM.MenuItems)
             {
-
-                // The indexer throws KeyNotFoundException when "record" is absent; a value of
-                // another type becomes null and is still assigned.
-                var tram = d["record"] as MVVM.Model.Tramite;
-                SetSelectedItem(tram);
-                // "helper" is also read with the indexer, so it must be present; only a non-null
-                // helper replaces the one the view model already has.
-                var helps = d["helper"] as MVVM.Helpers.TramiteIndexHelper;
-                if (helps != null)
-                    VM.Helper = helps;
-
-                //Seters
-                VM.SetAsSinglePage(new string[] { "Tramites", "Detalles" }, null);
+                MenuFlyoutColumns.Items.Add(item);
             }
-        }
 
-        private void BreadCrum_Click(BreadcrumbBar sender, BreadcrumbBarItemClickedEventArgs args)
-        {
-            // Only the "Tramites" crumb navigates; "Detalles" is the current page and clicking it
-            // does nothing.
-            if (args.Item.ToString() == "Tramites") {
 
-                MainView.NavigateRequestEvent.Invoke(typeof(IndexView), "NavigateBack");
-            }
-        }
-
-        private void DetailsNavigation_SelectionChanged(NavigationView sender, NavigationViewSelectionChangedEventArgs args)
-        {
-            var option = new FrameNavigationOptions
+            VM.Helper.SelectedItemChangedEvent += () =>
             {
-                TransitionInfoOverride = args.RecommendedNavigationTransitionInfo
+                DetailsComponent.SetSelectedItem(VM.Helper.SelectedItem);
             };
-
-            // With a left pane, frame history is turned off; the options are built but not passed
-            // to any navigation here.
-            if (sender.PaneDisplayMode == NavigationViewPaneDisplayMode.Left)
-            {
-                option.IsNavigationStackEnabled = false;
-            }
-            var item = GetCurrentTag(); ;
-
-
-            // Tags must match the Tag values in the XAML exactly; a null or unknown tag leaves the
-            // view unchanged.
-            switch (item)
-            {
-                case "carpeta":
-                    VM.SetDirectory();
-                    break;
-                case "editar":
-                    VM.SetEdit();
-                    break;
-                case "archivos":
-                    VM.SetFiles();
-                    break;
-                case "split":
-                    VM.SetSplitView();
-                    break;
-            }
-
-            
         }
+    }
 
-        private string GetCurrentTag()
+    private async void Button_Click(object sender, RoutedEventArgs e)
+    {
+        if (sender is Button btn)
         {
-            if (DetailsNavigation.SelectedItem is NavigationViewItem navItem)
+            // Tag is bound to the row's Id; comparing its string form with the selected record
+            // avoids a database query when the clicked row is already selected.
+            string? Id = btn.Tag.ToString();
+            if (Id is not null)
             {
-                return navItem.Tag!=null?navItem.Tag.ToString(): null;
+                var record = VM.Helper.SelectedItem;
+
+                if (record?.Id.ToString() != Id)
+                {
+                    // The clicked row may differ from the selection, so the record is loaded by
+                    // its "id" column; navigation happens only if this yields a Tramite.
+                    record = await DBQuery.QuerySingleAsync<Tramite>(Id, "id");
+                }
+                Dictionary<string, object?> parameters = new() { { "record", record }, { "helper", VM.Helper } };
+
+                if (record is Tramite)
+                    MainView.NavigateRequestEvent(typeof(DetailsItemsView), parameters);
             }
-
-
-            return null;
         }
+    }
+
+    private void AddRecord_Click(object sender, RoutedEventArgs e)
+    {
+        Tramite record = new();
+        MainView.NavigateRequestEvent(typeof(ShowView), record);
+    }
+
+    private void Search_Requested(AutoSuggestBox sender, AutoSuggestBoxQuerySubmittedEventArgs args)
+    {
+        // Helper.Search is bound two-way, so the query text is already set before reloading.
+        VM.SetRecords();
+
     }
 }
