@@ -36,30 +36,30 @@ public class TxtColumnCbo : TextColumn
             Combo_Box.PlaceholderText = value;
         }
     }
-    public TxtColumnCbo(string name, string binding_path, object source, double with, string label = null) : base(name)
+    public TxtColumnCbo(string name, string binding_path, object source, double width, string label = null) : base(name)
     {
-        SetCbo(label ?? name, binding_path, source, with);
+        SetCbo(label ?? name, binding_path, source, width);
     }
-    public TxtColumnCbo(string name, IValueConverter converter, string binding_path, object source, double with, string label) : base(name, converter)
+    public TxtColumnCbo(string name, IValueConverter converter, string binding_path, object source, double width, string label) : base(name, converter)
     {
-        SetCbo(label ?? name, binding_path, source, with);
+        SetCbo(label ?? name, binding_path, source, width);
     }
     
     /// <summary>
     /// Builds the header. The column is 60 wider than the combo so the clear button fits beside it,
     /// e.g. a width of 150 gives a 210 column.
     /// </summary>
-    private void SetCbo(string label, string binding_path, object source, double with)
+    private void SetCbo(string label, string binding_path, object source, double width)
     {
        
             var cbo = new ComboBox
             {
                 FontSize = 12,
                 PlaceholderText = label,
-                Width = with
+                Width = width
             };
             Combo_Box = cbo;
-            Width = new DataGridLength(with + 60);
+            Width = new DataGridLength(width + 60);
             Binding binding = new()
             {
                 Path = new PropertyPath(binding_path),

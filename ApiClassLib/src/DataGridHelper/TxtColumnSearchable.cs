@@ -28,28 +28,28 @@ namespace ApiClassLib.DataGridHelper
                 Text_Box.PlaceholderText = value;
             }
         }
-        public TxtColumnSearchable(string name, double with, string label = null) : base(name)
+        public TxtColumnSearchable(string name, double width, string label = null) : base(name)
         {
-            SetCbo(label ?? name, with);
+            SetTextBox(label ?? name, width);
             // Elapsed fires on a thread-pool thread, so ApplyFilterEvent handlers run off the UI
             // thread.
             SearchTimer.Elapsed += (s, e) => { ApplyFilterEvent?.Invoke(); };
         }
-        public TxtColumnSearchable(string name, IValueConverter converter, double with, string label = null) : base(name, converter)
+        public TxtColumnSearchable(string name, IValueConverter converter, double width, string label = null) : base(name, converter)
         {
-            SetCbo(label ?? name, with);
+            SetTextBox(label ?? name, width);
             SearchTimer.Elapsed += (s, e) => { ApplyFilterEvent?.Invoke(); };
         }
-        private void SetCbo(string label, double with)
+        private void SetTextBox(string label, double width)
         {
             var txt = new TextBox
             {
                 FontSize = 12,
                 PlaceholderText = label,
-                Width = with
+                Width = width
             };
             Text_Box = txt;
-            Width = new DataGridLength(with + 60);
+            Width = new DataGridLength(width + 60);
             Text_Box.TextChanged += Text_Box_TextChanged;
             ClearButton = new Button
             {

@@ -45,7 +45,7 @@ namespace ApiClassLib.Helpers
         /// Fills the shared fields of a model that the caller may have prefilled with SQL or
         /// request details, then sends it on a background task.
         /// </summary>
-        private static Task InsertException(Exception ex, ExceptionModel excption, Dictionary<string, object> param = null)
+        private static Task InsertException(Exception ex, ExceptionModel exception, Dictionary<string, object> param = null)
         {
             if (param == null) param = [];
             // Exception entries are added after the caller's own values. Because they use TryAdd,
@@ -55,14 +55,14 @@ namespace ApiClassLib.Helpers
             string str = JsonConvert.SerializeObject(param, Formatting.Indented);
             var (file, method) = GetFileName(ex);
 
-            excption.Message = ex.Message;
-            excption.Timestamp = DateTime.Now;
-            excption.User = AuthUser.Instance.Username;
-            excption.Equipo = Environment.MachineName;
-            excption.App_Key = AppVariables.Instance.APP_DIR;
-            excption.File_Name = file;
-            excption.Method_Name = method;
-            excption.Error_Data = str;
+            exception.Message = ex.Message;
+            exception.Timestamp = DateTime.Now;
+            exception.User = AuthUser.Instance.Username;
+            exception.Equipo = Environment.MachineName;
+            exception.App_Key = AppVariables.Instance.APP_DIR;
+            exception.File_Name = file;
+            exception.Method_Name = method;
+            exception.Error_Data = str;
 
 
             // The caller returns before the store call finishes, and nothing thrown inside the
@@ -72,7 +72,7 @@ namespace ApiClassLib.Helpers
                 if (LastErrorLogged != ex.Message)
                 {
                     LastErrorLogged = ex.Message;
-                    await ExceptionsController.Instance.CreateAsync(excption);
+                    await ExceptionsController.Instance.CreateAsync(exception);
                 }
             });
         }
@@ -116,7 +116,7 @@ namespace ApiClassLib.Helpers
             string str = JsonConvert.SerializeObject(dict, Formatting.Indented);
             var (file, method) = GetFileName(ex);
 
-            ExceptionModel excption = new()
+            ExceptionModel exception = new()
             {
                 Message = ex.Message,
                 Timestamp = DateTime.Now,
@@ -133,7 +133,7 @@ namespace ApiClassLib.Helpers
                 if (LastErrorLogged != ex.Message)
                 {
                     LastErrorLogged = ex.Message;
-                    await excption.LogException();
+                    await exception.LogException();
                 }
             });
 
@@ -151,7 +151,7 @@ namespace ApiClassLib.Helpers
         /// Walks the InnerException chain recursively. The top exception is "MAIN EXCEPTION", the
         /// next one down is "INNER EXCEPTION NO. 1", and so on.
         /// </summary>
-        private static void GetExceptionMessage(Exception ex, ref Dictionary<string, object> Dict, int itemNo = 0)
+        private static void GetExceptionMessage(Exception ex, ref Dictionary<string, object> dict, int itemNo = 0)
         {
             int newitem = itemNo + 1;
             string str;
@@ -167,12 +167,12 @@ namespace ApiClassLib.Helpers
 
             // The header key holds a newline character, which sets each section apart in the
             // indented JSON.
-            Dict.TryAdd(str, '\n');
-            SetExceptionDict(ex, ref Dict, str);
+            dict.TryAdd(str, '\n');
+            SetExceptionDict(ex, ref dict, str);
 
             if (ex.InnerException != null)
             {
-                GetExceptionMessage(ex.InnerException, ref Dict, newitem);
+                GetExceptionMessage(ex.InnerException, ref dict, newitem);
             }
 
         }

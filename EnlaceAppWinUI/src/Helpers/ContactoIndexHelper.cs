@@ -16,12 +16,12 @@ namespace EnlaceAppWinUI.MVVM.Helpers
         {
             string sql = "SELECT * FROM contactos";
             var records = await DBQuery.QueryAsync<Contacto>(sql);
-            return PuckSelectionModels(records);
+            return PluckSelectionModels(records);
         }
         /// <summary>
         /// Pairs each contact's Id with its Nombre. Null records give an empty list, never null.
         /// </summary>
-        private static List<SelectionModel> PuckSelectionModels(IEnumerable<Contacto>? records)
+        private static List<SelectionModel> PluckSelectionModels(IEnumerable<Contacto>? records)
     {
         List<SelectionModel> selectionModels = new List<SelectionModel>();
         if (records != null)

@@ -16,12 +16,12 @@ namespace EnlaceAppWinUI.MVVM.Helpers
         {
             string sql = "SELECT * FROM despachos";
             var records = await DBQuery.QueryAsync<Despacho>(sql);
-            return PuckSelectionModels(records);
+            return PluckSelectionModels(records);
         }
         /// <summary>
         /// Pairs each record's Id with its Nombre. Null records give an empty list.
         /// </summary>
-        private static List<SelectionModel> PuckSelectionModels(IEnumerable<Despacho>? records)
+        private static List<SelectionModel> PluckSelectionModels(IEnumerable<Despacho>? records)
         {
             List<SelectionModel> selectionModels = new List<SelectionModel>();
             if (records != null)

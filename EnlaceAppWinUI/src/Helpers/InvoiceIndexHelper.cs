@@ -17,12 +17,12 @@ namespace EnlaceAppWinUI.MVVM.Helpers
         {
             string sql = "SELECT * FROM invoices where dotNumber = @dot";
             var records = await DBQuery.QueryAsync<Invoice>(sql, new { dot = SanctumToken.Instance?.DotNumber });
-            return PuckSelectionModels(records);
+            return PluckSelectionModels(records);
         }
         /// <summary>
         /// Null records give an empty list. The entry's value is always the invoice Id.
         /// </summary>
-        private static List<SelectionModel> PuckSelectionModels(IEnumerable<Invoice>? records)
+        private static List<SelectionModel> PluckSelectionModels(IEnumerable<Invoice>? records)
         {
             List<SelectionModel> selectionModels = new List<SelectionModel>();
             if (records != null)

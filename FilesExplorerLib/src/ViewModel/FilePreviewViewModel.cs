@@ -36,8 +36,8 @@ namespace FilesExplorerLib.ViewModel
             try
             {
                 // The stream is released once the image has been read from it.
-                using var filething = await Item.StorageFile.GetThumbnailAsync(ThumbnailMode.SingleItem, 256, ThumbnailOptions.UseCurrentScale);
-                await ImageSource.SetSourceAsync(filething);
+                using var thumbnail = await Item.StorageFile.GetThumbnailAsync(ThumbnailMode.SingleItem, 256, ThumbnailOptions.UseCurrentScale);
+                await ImageSource.SetSourceAsync(thumbnail);
             }
             catch (Exception e)
             {

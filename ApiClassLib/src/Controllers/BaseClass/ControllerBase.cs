@@ -56,7 +56,7 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
     public Dictionary<string, object> SqlParameters = [];
     #endregion
 
-    #region Serach Timer
+    #region Search Timer
     /// <summary>
     /// One-shot 300 ms timer that reloads records after the search text stops changing.
     /// </summary>

@@ -234,7 +234,7 @@ namespace ApiClassLib.Helpers.ModelDBHelper
         {
             var searchClause = GetSearchClause();
 
-            string less = " WHERE ";
+            string and = " WHERE ";
 
             // The search clause is used only while Search is non-empty; filters from
             // WhereStatements are always joined with AND.
@@ -242,8 +242,8 @@ namespace ApiClassLib.Helpers.ModelDBHelper
             {
                 if(!string.IsNullOrEmpty(searchClause))
                 {
-                    sb.Append(less + searchClause);
-                    less = " and ";
+                    sb.Append(and + searchClause);
+                    and = " and ";
                 }
             }
 
@@ -251,8 +251,8 @@ namespace ApiClassLib.Helpers.ModelDBHelper
             {
                 foreach (var statement in WhereStatements.Values)
                 {
-                    sb.Append(less + statement);
-                    less = " and ";
+                    sb.Append(and + statement);
+                    and = " and ";
                 }
             }
         }

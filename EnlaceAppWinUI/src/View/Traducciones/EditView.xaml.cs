@@ -10,10 +10,10 @@ namespace EnlaceAppWinUI.MVVM.View.Traducciones {
         public EditView()
         {
             this.InitializeComponent();
-            this.Loaded += DatosGeneralesView_Loaded;
+            this.Loaded += EditView_Loaded;
         }
 
-        private void DatosGeneralesView_Loaded(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+        private void EditView_Loaded(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
         {
             toggleGenerales.IsChecked = true;
         }

@@ -51,7 +51,7 @@ public sealed partial class ShowView : Page, ISelectedItem
 
     private async void Delete_Click(object sender, RoutedEventArgs e)
     {
-        ContentDialog noWifiDialog = new()
+        ContentDialog deleteDialog = new()
         {
             XamlRoot = this.XamlRoot,
             Style = Microsoft.UI.Xaml.Application.Current.Resources["DefaultContentDialogStyle"] as Style,
@@ -61,7 +61,7 @@ public sealed partial class ShowView : Page, ISelectedItem
             DefaultButton = ContentDialogButton.Primary
         };
 
-        var dialogResult = await noWifiDialog.ShowAsync();
+        var dialogResult = await deleteDialog.ShowAsync();
 
         // Delete runs only when the user picks Eliminar; closing or Cancelar leaves the record
         // untouched.

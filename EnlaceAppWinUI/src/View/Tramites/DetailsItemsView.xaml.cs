@@ -30,9 +30,9 @@ namespace EnlaceAppWinUI.MVVM.View.Tramites
                 SetSelectedItem(tram);
                 // "helper" is also read with the indexer, so it must be present; only a non-null
                 // helper replaces the one the view model already has.
-                var helps = d["helper"] as MVVM.Helpers.TramiteIndexHelper;
-                if (helps != null)
-                    VM.Helper = helps;
+                var helper = d["helper"] as MVVM.Helpers.TramiteIndexHelper;
+                if (helper != null)
+                    VM.Helper = helper;
 
                 //Seters
                 VM.SetAsSinglePage(new string[] { "Tramites", "Detalles" }, null);

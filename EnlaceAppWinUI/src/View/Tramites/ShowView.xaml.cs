@@ -60,7 +60,7 @@ public sealed partial class ShowView : Page, ISelectedItem
     }
     private async void Delete_Click(object sender, RoutedEventArgs e)
     {
-        ContentDialog deleteFileDialog = new ContentDialog
+        ContentDialog deleteDialog = new ContentDialog
         {
             XamlRoot = XamlRoot,
             Style = Application.Current.Resources["DefaultContentDialogStyle"] as Style,
@@ -72,7 +72,7 @@ public sealed partial class ShowView : Page, ISelectedItem
 
         // Delete runs only when the user picks the primary button; closing or cancelling the
         // dialog skips it.
-        var result = await deleteFileDialog.ShowAsync();
+        var result = await deleteDialog.ShowAsync();
 
         if (result == ContentDialogResult.Primary)
         {

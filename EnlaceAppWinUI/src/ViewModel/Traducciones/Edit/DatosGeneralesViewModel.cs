@@ -33,7 +33,7 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit
         public ObservableCollection<SelectionModel> Clients { get; } = [];
         public ObservableCollection<SelectionModel> Invoices { get; } = [];
         public List<JurisdictionClass> Jurisdictions = AppVariables.Instance.Jurisdictions;
-        private int? _lastInvoiceId;
+        private int? _lastLoadClientId;
 
         //constructor:
         public DatosGeneralesViewModel()
@@ -107,13 +107,13 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit
         }
         public int? LastLoadClientId
         {
-            get => _lastInvoiceId;
+            get => _lastLoadClientId;
             set
             {
                 // Same id as before returns early, so the invoice list is not cleared and reloaded
                 // again.
-                if (_lastInvoiceId == value) return;
-                _lastInvoiceId = value;
+                if (_lastLoadClientId == value) return;
+                _lastLoadClientId = value;
                 ResetInvoices(value);
             }
         }
@@ -166,7 +166,7 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit
         {
             // Reloads invoices for the last loaded client id before the general lists are
             // reloaded.
-            ResetInvoices(_lastInvoiceId);
+            ResetInvoices(_lastLoadClientId);
             await SetGeneralCBOItems();
         }
 
@@ -207,7 +207,7 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit
         {
             if (DateTimeOffset.TryParse(_selectedItem?.Fecha, out var fecha)) Fecha = fecha;
             // Unparseable or missing date strings leave the current picker value unchanged.
-            if (DateTimeOffset.TryParse(_selectedItem?.Fecha_contratada, out var fechaEntregada)) FechaContratada = fechaEntregada;
+            if (DateTimeOffset.TryParse(_selectedItem?.Fecha_contratada, out var fechaContratada)) FechaContratada = fechaContratada;
 
             if (!init)
             {

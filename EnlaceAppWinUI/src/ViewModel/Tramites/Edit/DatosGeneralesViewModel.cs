@@ -37,8 +37,8 @@ namespace EnlaceAppWinUI.MVVM.ViewModel.Tramites.Edit
             if (_selectedItem is null) return;
             // The record is saved to the procedures endpoint keyed by its id, and a successful
             // save reloads the procedures index.
-            string tableName = $"tramites/{_selectedItem.Id}";
-            Model.Tramite? record = await ApiCrudOperations.Save(_selectedItem, tableName);
+            string url = $"tramites/{_selectedItem.Id}";
+            Model.Tramite? record = await ApiCrudOperations.Save(_selectedItem, url);
             if (record is not null)
                 IndexHelper<Model.Tramite>.CallReload();
         }
