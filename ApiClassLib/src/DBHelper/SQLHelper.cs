@@ -98,9 +98,7 @@ namespace ApiClassLib.DBHelper
 				var tableName = GetTableName(obj);
 				if (string.IsNullOrEmpty(tableName)) return null;
 
-				var sqlBuilder = $"DROP TABLE IF EXISTS {tableName}";
-
-				return sqlBuilder;
+				return $"DROP TABLE IF EXISTS {tableName}";
 			}
 			catch (Exception ex)
 			{
@@ -200,9 +198,7 @@ namespace ApiClassLib.DBHelper
 		public static string? GetTableName<T>(T obj)
 		{
 			if (obj is null) return string.Empty;
-			Type type = typeof(T);
-			var res = GetTableName(type);
-			return res;
+			return GetTableName(typeof(T));
 		}
 		public static string? GetTableName(Type type)
 		{

@@ -57,7 +57,7 @@ namespace ApiClassLib.DBHelper
 		{
 			// Stopping before the sync and starting after keeps the next tick a full five minutes
 			// after this sync ends.
-			_sync_timer!.Interval = 5 * 60 * 1000;
+			_sync_timer!.Interval = ApiVariables.SYNC_TIMEOUT_MINUTES * 60 * 1000;
 			_sync_timer!.Stop();
 			try
 			{
@@ -73,7 +73,7 @@ namespace ApiClassLib.DBHelper
 		public void Init()
 		{
 			if (Initialized) return;
-			_sync_timer = new System.Timers.Timer(5 * 60 * 1000); // 5 minutos
+			_sync_timer = new System.Timers.Timer(ApiVariables.SYNC_TIMEOUT_MINUTES * 60 * 1000);
 			// Each tick calls ResetTimer, which stops the timer while it syncs, so ticks do not
 			// pile up behind a slow sync.
 			_sync_timer.Elapsed += (object? s, ElapsedEventArgs e) => Task.Run(ResetTimer);
@@ -86,14 +86,12 @@ namespace ApiClassLib.DBHelper
 		{
 			// Set here rather than in Init, so Init can run again until a sync has begun.
 			Initialized = true;
-			string json;
 			TSyncModel? currentDataSet = null;
 			// With no saved sync data, asks for everything changed in the last ten years.
 			DateTime time = DateTime.Now.AddYears(-10);
-			string? jstonData = await SettingsSaver.LoadJsonFromFile("SyncData.json");
-			if (jstonData is not null)
+			string? json = await SettingsSaver.LoadJsonFromFile("SyncData.json");
+			if (json is not null)
 			{
-				json = jstonData;
 				try
 				{
 					currentDataSet = JsonConvert.DeserializeObject<TSyncModel>(json);

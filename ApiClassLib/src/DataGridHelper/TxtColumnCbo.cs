@@ -52,13 +52,12 @@ public class TxtColumnCbo : TextColumn
     private void SetCbo(string label, string binding_path, object source, double width)
     {
        
-            var cbo = new ComboBox
+            Combo_Box = new ComboBox
             {
                 FontSize = 12,
                 PlaceholderText = label,
                 Width = width
             };
-            Combo_Box = cbo;
             Width = new DataGridLength(width + 60);
             Binding binding = new()
             {

@@ -42,13 +42,12 @@ namespace ApiClassLib.DataGridHelper
         }
         private void SetTextBox(string label, double width)
         {
-            var txt = new TextBox
+            Text_Box = new TextBox
             {
                 FontSize = 12,
                 PlaceholderText = label,
                 Width = width
             };
-            Text_Box = txt;
             Width = new DataGridLength(width + 60);
             Text_Box.TextChanged += Text_Box_TextChanged;
             ClearButton = new Button

@@ -149,7 +149,7 @@ namespace ApiClassLib.Global
         {
             // Ready-made StringContent is sent unchanged; anything else is serialized to UTF-8
             // JSON.
-            if (input is StringContent) { return input as StringContent; }
+            if (input is StringContent ready) { return ready; }
 
             var stringContent = JsonConvert.SerializeObject(input);
 

@@ -14,17 +14,17 @@ namespace ApiClassLib.Helpers
             // base type gives the base type's table.
             var type = typeof(T);
 
-            TableAttribute tableAttr = (TableAttribute)(type.GetCustomAttribute(typeof(TableAttribute)));
+            TableAttribute tableAttr = type.GetCustomAttribute<TableAttribute>();
 
             // Null when the type has no Table attribute.
-            return tableAttr?.Name ?? null;
+            return tableAttr?.Name;
         }
 
         public static string GetTableName(Type type)
         {
-            TableAttribute tableAttr = (TableAttribute)(type.GetCustomAttribute(typeof(TableAttribute)));
+            TableAttribute tableAttr = type.GetCustomAttribute<TableAttribute>();
 
-            return tableAttr?.Name ?? null;
+            return tableAttr?.Name;
         }
 
         /// <summary>

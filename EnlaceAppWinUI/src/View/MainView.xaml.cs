@@ -9,7 +9,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Navigation;
 using System;
 using Windows.System;
-using static System.Runtime.InteropServices.JavaScript.JSType;
 
 namespace EnlaceAppWinUI.MVVM.View
 {

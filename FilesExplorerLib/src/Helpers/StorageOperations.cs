@@ -92,8 +92,7 @@ internal class StorageOperations
                 // Requests a 32-pixel thumbnail; any failure here or in SetSourceAsync falls through
                 // to the folder image. The stream is released once the image has been read from it.
                 using StorageItemThumbnail thumbnail = await storageFile.GetThumbnailAsync(ThumbnailMode.SingleItem, 32, ThumbnailOptions.UseCurrentScale);
-                StorageItemThumbnail iconStream1 = thumbnail;
-                await ((Microsoft.UI.Xaml.Media.Imaging.BitmapSource)icon).SetSourceAsync(iconStream1);
+                await icon.SetSourceAsync(thumbnail);
             }
 
             catch (Exception ex)

@@ -68,24 +68,24 @@ public abstract class StorageBaseItem : ObservableObject, IStorageItem
     /// </summary>
     public override bool Equals(object? obj)
     {
-        int result;
+        bool result;
         if (obj != null)
         {
             // Reference check only; == is not overloaded for these types.
-            result = this == obj ? 1 : 0;
+            result = this == obj;
         }
         else
         {
-            result = 0;
+            result = false;
         }
-        if (result == 0)
+        if (!result)
         {
-            if (!(obj is StorageBaseItem))
+            if (obj is not StorageBaseItem)
             {
                 return base.Equals(obj);
             }
-            result = obj.ToString().ToUpperInvariant().Equals(this.ToString().ToUpperInvariant()) ? 1 : 0;
+            result = obj.ToString().ToUpperInvariant().Equals(this.ToString().ToUpperInvariant());
         }
-        return result != 0;
+        return result;
     }
 }

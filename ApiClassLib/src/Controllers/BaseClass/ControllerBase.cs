@@ -188,7 +188,6 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
             return;
         }
 
-        Type tableType = typeof(TModel);
         string table = GetView();
         if (string.IsNullOrEmpty(table)) return;
 
@@ -381,9 +380,7 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
         if (max_records > total_records)
             max_records = total_records;
         Status = $"{_offset + 1} - {max_records} de {total_records} registros";
-        double pag = ((double)total_records / _limit);
-        double pags = System.Math.Ceiling(pag);
-        int pagesCount = (int)pags;
+        int pagesCount = (int)Math.Ceiling((double)total_records / _limit);
         // The page list is rebuilt only when the page count changes.
         if (pagesCount == Paginas.Count) return;
         Paginas.Clear();
@@ -394,11 +391,11 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
 
         // Zero records still leave one page so the selector is never empty.
         if (Paginas.Count == 0) Paginas.Add(1);
-        var smax = Paginas.Max();
+        var lastPage = Paginas.Max();
         // A page past the new last page is moved to it, which triggers another reload.
-        if (_pagina > smax)
+        if (_pagina > lastPage)
         {
-            Pagina = (int)smax;
+            Pagina = lastPage;
         }
         OnPagesChagedEvent?.Invoke();
         OnPropertyChanged(nameof(Limit));
@@ -458,7 +455,6 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
 
             var response = await ApiVariables.Client.SendAsync(request);
             responseBody = await response.Content.ReadAsStringAsync();
-            var code = response.StatusCode;
             if (response.StatusCode == HttpStatusCode.Accepted)
             {
                 // Only a 202 reply whose body looks like JSON is applied.
@@ -535,7 +531,7 @@ public abstract class ControllerBase<TModel> : ClassLib.Classes.Observable.Obser
         try
         {
             using var con = DBConnection.GetConnection();
-            int a = await con.ExecuteAsync(sql, p);
+            await con.ExecuteAsync(sql, p);
         }
         catch (Exception ex)
         {

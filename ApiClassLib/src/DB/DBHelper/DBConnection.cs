@@ -109,9 +109,7 @@ namespace ApiClassLib.DB.DBHelper
 
 					try
 					{
-						int temp = total;
-						int result = await con.ExecuteAsync(sql, para);
-						total = temp + result;
+						total += await con.ExecuteAsync(sql, para);
 
 						message = $"{total}/{total_to_sync} | Syncronizando: {friendlyName}";
 						AppStatus.ShowStatus(message);
@@ -159,9 +157,7 @@ namespace ApiClassLib.DB.DBHelper
 			{
 				using (var con = GetConnection())
 				{
-					int temp = total;
-					int result = await con.ExecuteAsync(sql, para);
-					total = temp + result;
+					total += await con.ExecuteAsync(sql, para);
 				}
 			}
 			catch (Exception ex)
@@ -195,10 +191,8 @@ namespace ApiClassLib.DB.DBHelper
 			{
 				using (var con = GetConnection())
 				{
-					int temp = total;
 					var p = new { id };
-					var result = await con.ExecuteAsync(sql, p);
-					total = temp + result;
+					total += await con.ExecuteAsync(sql, p);
 				}
 			}
 			catch (Exception exLocal)

@@ -157,8 +157,6 @@ namespace ApiClassLib.Helpers.ModelDBHelper
                 return;
             }
 
-            Type tableType = typeof(TModel);
-
             string table = GetTableName();
 
             if (string.IsNullOrEmpty(table)) return;
@@ -290,7 +288,7 @@ namespace ApiClassLib.Helpers.ModelDBHelper
 
         public virtual void AddAllRecordByRecord(IEnumerable<TModel> records)
         {
-            int? id = (_selectedItem as BaseModel)?.Id;
+            int? id = _selectedItem?.Id;
 
             Items.Clear();
 

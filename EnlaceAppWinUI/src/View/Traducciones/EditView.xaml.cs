@@ -1,11 +1,14 @@
-#pragma warning disable 1591
-
+using ApiClassLib.MVVM.Interface;
+using ApiClassLib.MVVM.Model.DB;
+using EnlaceAppWinUI.MVVM.Model;
+using EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit;
+using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 
 namespace EnlaceAppWinUI.MVVM.View.Traducciones {
-    public sealed partial class EditView : global::Microsoft.UI.Xaml.Controls.Page, global::ApiClassLib.MVVM.Interface.ISelectedItem
+    public sealed partial class EditView : Page, ISelectedItem
     {
-        internal global::EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit.EditViewModel VM { get; } = new global::EnlaceAppWinUI.MVVM.ViewModel.Traducciones.Edit.EditViewModel();
+        internal EditViewModel VM { get; } = new EditViewModel();
 
         public EditView()
         {
@@ -13,14 +16,14 @@ namespace EnlaceAppWinUI.MVVM.View.Traducciones {
             this.Loaded += EditView_Loaded;
         }
 
-        private void EditView_Loaded(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+        private void EditView_Loaded(object sender, RoutedEventArgs e)
         {
             toggleGenerales.IsChecked = true;
         }
 
-        public void SetSelectedItem(global::ApiClassLib.MVVM.Model.DB.BaseModel selectedItem) => VM.SelectedItem = selectedItem as global::EnlaceAppWinUI.MVVM.Model.Traduccion;
+        public void SetSelectedItem(BaseModel selectedItem) => VM.SelectedItem = selectedItem as Traduccion;
 
-        private void Toggle_Checked(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+        private void Toggle_Checked(object sender, RoutedEventArgs e)
         {
             var toggle = sender as AppBarToggleButton;
 
@@ -31,5 +34,3 @@ namespace EnlaceAppWinUI.MVVM.View.Traducciones {
         }
     }
 }
-
-#pragma warning restore 1591

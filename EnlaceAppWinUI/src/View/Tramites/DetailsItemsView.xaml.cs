@@ -62,7 +62,7 @@ namespace EnlaceAppWinUI.MVVM.View.Tramites
             {
                 option.IsNavigationStackEnabled = false;
             }
-            var item = GetCurrentTag(); ;
+            var item = GetCurrentTag();
 
 
             // Tags must match the Tag values in the XAML exactly; a null or unknown tag leaves the
